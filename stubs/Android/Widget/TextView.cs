@@ -7,7 +7,7 @@ using Android.Util;
 namespace Android.Widget
 {
     [Register("android/widget/TextView", DoNotGenerateAcw = true)]
-    public class TextView : Android.Views.View
+    public partial class TextView : Android.Views.View
     {
         public TextView(Context context) : base(context)
         {
@@ -25,7 +25,7 @@ namespace Android.Widget
     }
 
     [Register("android/widget/EditText", DoNotGenerateAcw = true)]
-    public class EditText : TextView
+    public partial class EditText : TextView
     {
         public EditText(Context context) : base(context)
         {
