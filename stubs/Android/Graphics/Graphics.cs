@@ -1,4 +1,4 @@
-// Stand-in for Android's android.graphics Typeface, Bitmap and Drawable (Mono.Android binding); draws nothing.
+// Stand-in for Android's android.graphics Typeface, Bitmap and the drawables (Mono.Android binding); draws nothing.
 using System;
 using Android.Runtime;
 
@@ -52,5 +52,29 @@ namespace Android.Graphics.Drawables
         protected Drawable(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
+    }
+
+    public class BitmapDrawable : Drawable
+    {
+        public BitmapDrawable(Bitmap bitmap)
+        {
+            Bitmap = bitmap;
+        }
+
+        public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) : this(bitmap)
+        {
+        }
+
+        public Bitmap Bitmap { get; }
+    }
+
+    public class ColorDrawable : Drawable
+    {
+        public ColorDrawable(Color color)
+        {
+            Color = color;
+        }
+
+        public Color Color { get; set; }
     }
 }

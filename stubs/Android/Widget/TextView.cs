@@ -1,8 +1,13 @@
 // Stand-in for Android's android.widget TextView, EditText and the auto-complete text views (Mono.Android binding): hold text; draw nothing.
 using System;
 using Android.Content;
+using Android.Content.Res;
 using Android.Runtime;
+using Android.Graphics;
+using Android.Text;
 using Android.Util;
+using Android.Views;
+using Android.Views.InputMethods;
 
 namespace Android.Widget
 {
@@ -22,6 +27,37 @@ namespace Android.Widget
         }
 
         public virtual string Text { get; set; } = "";
+
+        public virtual InputTypes InputType { get; set; } = InputTypes.ClassText;
+        public Color CurrentTextColor { get; private set; }
+
+        public event EventHandler<EditorActionEventArgs> EditorAction;
+
+        public virtual void SetTextColor(Color color) => CurrentTextColor = color;
+
+        public virtual void OnEditorAction(ImeAction actionCode)
+            => EditorAction?.Invoke(this, new EditorActionEventArgs(false, actionCode, null));
+
+        internal override void Inflated(AttributeSet attrs)
+        {
+            base.Inflated(attrs);
+            if (attrs["text"] != null)
+                Text = Resources.Instance.Text(attrs["text"]);
+        }
+
+        public class EditorActionEventArgs : EventArgs
+        {
+            public EditorActionEventArgs(bool handled, ImeAction actionId, KeyEvent e)
+            {
+                Handled = handled;
+                ActionId = actionId;
+                Event = e;
+            }
+
+            public bool Handled { get; set; }
+            public ImeAction ActionId { get; }
+            public KeyEvent Event { get; }
+        }
     }
 
     [Register("android/widget/EditText", DoNotGenerateAcw = true)]
@@ -37,6 +73,15 @@ namespace Android.Widget
 
         protected EditText(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        public int SelectionStart { get; private set; }
+
+        public virtual void SetSelection(int index)
+        {
+            if (index < 0 || index > Text.Length)
+                throw new Java.Lang.RuntimeException($"setSelection({index}) out of range");
+            SelectionStart = index;
         }
     }
 
