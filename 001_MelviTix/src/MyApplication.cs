@@ -20,6 +20,8 @@ using MelviTix.Helpers;
 using MelviTix.SignalR;
 using Exception = System.Exception;
 using Locator = Splat.Locator;
+using Splat;
+using Activity = Android.App.Activity;
 using String = System.String;
 using Com.Nostra13.Universalimageloader.Core;
 using Com.Nostra13.Universalimageloader.Core.Display;

@@ -20,7 +20,7 @@ using Android.Net;
 using Android.Provider;
 using Android.Telephony;
 using Java.Lang;
-using Ixnenia.MaterialEditText.Validation;
+using Ixnenia.MaterialEditText.Validations;
 
 
 namespace MelviTix.Activities

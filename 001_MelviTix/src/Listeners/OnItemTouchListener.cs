@@ -11,7 +11,7 @@ namespace MelviTix.Listeners
 	/// <summary>
 	/// Signature of the handler for ActionBarDrawerListener.ActionBarDrawerChanged.
 	/// </summary>
-	public delegate void ActionBarDrawerChangedEventHandler(object s, ActionBarDrawerEventArgs e);
+	public delegate void ActionBarDrawerChangedEventHandler(object s, Controls.ActionBarDrawerEventArgs e);
 
 	public interface IRentalItemClickListener
 	{
