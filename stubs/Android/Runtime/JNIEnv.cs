@@ -72,7 +72,7 @@ namespace Android.Runtime
             }
         }
 
-        internal static T GetPeer<T>(IntPtr handle) where T : class, IJavaObject
+        internal static T GetPeer<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
         {
             if (handle == IntPtr.Zero)
                 return null;
@@ -80,10 +80,13 @@ namespace Android.Runtime
             lock (gate)
                 if (!table.TryGetValue(handle, out e))
                     return null;
-            if (e.Peer is T peer)
-                return peer;
-            if (e.Java is T self)
-                return self;
+            var known = e.Peer as T ?? e.Java as T;
+            if (known != null)
+            {
+                if (transfer == JniHandleOwnership.TransferLocalRef)
+                    DeleteLocalRef(handle);
+                return known;
+            }
             var type = typeof(T);
             var wrapper = type.IsInterface || type.IsAbstract
                 ? type.Assembly.GetType(type.FullName + "Invoker") ?? type.DeclaringType?.GetNestedType(type.Name + "Invoker", BindingFlags.Public | BindingFlags.NonPublic)
@@ -165,8 +168,13 @@ namespace Android.Runtime
         {
         }
 
+        // Drops a local reference: a string or a copy made by ToLocalJniHandle, never an object's own handle.
         public static void DeleteLocalRef(IntPtr jobject)
         {
+            lock (gate)
+                if (table.TryGetValue(jobject, out var e) && e.Peer?.Handle != jobject && !(e.Java is JavaClass || e.Java is MethodId)
+                    && !(handles.TryGetValue(e.Java, out var own) && own == jobject))
+                    table.Remove(jobject);
         }
 
         public static IntPtr NewString(string text) => text == null ? IntPtr.Zero : NewObject(text);
@@ -174,6 +182,8 @@ namespace Android.Runtime
         public static string GetString(IntPtr value, JniHandleOwnership transfer)
         {
             var java = GetJavaObject(value);
+            if (transfer == JniHandleOwnership.TransferLocalRef)
+                DeleteLocalRef(value);
             return java == null ? null : java as string ?? java.ToString();
         }
 
@@ -183,6 +193,17 @@ namespace Android.Runtime
             return java == null || java is IJavaObject ? null : java.ToString();
         }
 
-        public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+        // A new local reference to the object, as JNI gives one.
+        public static IntPtr ToLocalJniHandle(IJavaObject value)
+        {
+            lock (gate)
+            {
+                if (value == null || !table.TryGetValue(value.Handle, out var e))
+                    return IntPtr.Zero;
+                var h = new IntPtr(++next);
+                table[h] = e;
+                return h;
+            }
+        }
     }
 }

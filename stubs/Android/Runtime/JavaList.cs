@@ -21,6 +21,6 @@ namespace Android.Runtime
 
     public static class CharSequence
     {
-        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
+        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => JNIEnv.ToLocalJniHandle(value);
     }
 }

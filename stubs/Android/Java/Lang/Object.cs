@@ -32,10 +32,10 @@ namespace Java.Lang
         }
 
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-            => JNIEnv.GetPeer<T>(handle);
+            => JNIEnv.GetPeer<T>(handle, transfer);
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-            => JNIEnv.GetPeer<T>(handle);
+            => JNIEnv.GetPeer<T>(handle, transfer);
 
         public void Dispose()
         {
