@@ -2,6 +2,54 @@
 
 namespace MelviTix {
 	public partial class Resource {
+		public class Animation {
+			// aapt resource value: 0x7f05000f
+			public const int flip_horizontal_in = 2131034127;
+			
+			// aapt resource value: 0x7f050010
+			public const int hide_to_bottom = 2131034128;
+			
+			// aapt resource value: 0x7f050011
+			public const int nav_fam_ccw = 2131034129;
+			
+			// aapt resource value: 0x7f050012
+			public const int nav_fam_cw = 2131034130;
+			
+			// aapt resource value: 0x7f050013
+			public const int shake = 2131034131;
+			
+			// aapt resource value: 0x7f050014
+			public const int show_from_bottom = 2131034132;
+			
+			// aapt resource value: 0x7f050015
+			public const int slide_out_right = 2131034133;
+			
+			static Animation() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Animation() {
+			}
+		}
+		
+		public class Array {
+			// aapt resource value: 0x7f0e0001
+			public const int gender_array = 2131623937;
+			
+			// aapt resource value: 0x7f0e0002
+			public const int rentaltypearray = 2131623938;
+			
+			// aapt resource value: 0x7f0e0003
+			public const int uploadimage = 2131623939;
+			
+			static Array() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Array() {
+			}
+		}
+		
 		public class Color {
 			// aapt resource value: 0x7f050185
 			public const int abc_background_cache_hint_selector_material_dark = 2131165573;
@@ -1217,6 +1265,9 @@ namespace MelviTix {
 			
 			// aapt resource value: 0x7f050160
 			public const int white = 2131165536;
+			
+			// aapt resource value: 0x7f070195
+			public const int highlight = 2131165589;
 			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -495,6 +495,32 @@ namespace MelviTix {
 			
 			public const int splash3 = 2130837746;
 			
+			public const int ImageLoading = 2130837748;
+			
+			public const int default_avatar = 2130837749;
+			
+			public const int foremost_back_arrow = 2130837750;
+			
+			public const int ic_action_back = 2130837751;
+			
+			public const int ic_back_arrow_toolbar = 2130837752;
+			
+			public const int ic_error = 2130837753;
+			
+			public const int ic_menu_bold = 2130837754;
+			
+			public const int icon = 2130837755;
+			
+			public const int menu = 2130837756;
+			
+			public const int nav_icon = 2130837757;
+			
+			public const int wallpaper1 = 2130837758;
+			
+			public const int wallpaper2 = 2130837759;
+			
+			public const int wallpaper3 = 2130837760;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1084,6 +1110,212 @@ namespace MelviTix {
 			public const int wrapper = 2131427534;
 			
 			public const int yearTextView = 2131427546;
+			
+			public const int FadeLayout = 2131427618;
+			
+			public const int ForgotPassword = 2131427619;
+			
+			public const int GoogleButton = 2131427620;
+			
+			public const int JoinButton = 2131427621;
+			
+			public const int LoginButton = 2131427622;
+			
+			public const int OverlapImage = 2131427623;
+			
+			public const int PasswordText = 2131427624;
+			
+			public const int ProgressLayout = 2131427625;
+			
+			public const int SaveDataSwitch = 2131427626;
+			
+			public const int TwitterButton = 2131427627;
+			
+			public const int UsernameText = 2131427628;
+			
+			public const int WelcomeLayout = 2131427629;
+			
+			public const int addrentalitem_editarea = 2131427630;
+			
+			public const int addrentalitem_locationbutton = 2131427631;
+			
+			public const int addrentalitem_nextbtn = 2131427632;
+			
+			public const int addrentalitem_spinnerrentaltype = 2131427633;
+			
+			public const int appVer = 2131427634;
+			
+			public const int avatarImageView = 2131427635;
+			
+			public const int avatarProgress = 2131427636;
+			
+			public const int cityEdit = 2131427637;
+			
+			public const int cityedittext = 2131427638;
+			
+			public const int code_back = 2131427639;
+			
+			public const int contactGender = 2131427640;
+			
+			public const int contactMobile = 2131427641;
+			
+			public const int contactName = 2131427642;
+			
+			public const int contactrecycler = 2131427643;
+			
+			public const int countryEdit = 2131427644;
+			
+			public const int countryedittext = 2131427645;
+			
+			public const int drawerlayout = 2131427646;
+			
+			public const int editconfrimpassword = 2131427647;
+			
+			public const int editpassword = 2131427648;
+			
+			public const int fab_menu = 2131427649;
+			
+			public const int famInvite = 2131427650;
+			
+			public const int feedbackdata = 2131427651;
+			
+			public const int fifth_item = 2131427652;
+			
+			public const int first_item = 2131427653;
+			
+			public const int fourth_item = 2131427654;
+			
+			public const int hijri_switch = 2131427655;
+			
+			public const int homee = 2131427656;
+			
+			public const int imageView_left = 2131427657;
+			
+			public const int licenseDescription = 2131427658;
+			
+			public const int licenseName = 2131427659;
+			
+			public const int licenseUrl = 2131427660;
+			
+			public const int loading_layout = 2131427661;
+			
+			public const int locationbutton = 2131427662;
+			
+			public const int mainLayout = 2131427663;
+			
+			public const int main_drawer_item_1 = 2131427664;
+			
+			public const int main_drawer_item_2 = 2131427665;
+			
+			public const int main_drawer_item_3 = 2131427666;
+			
+			public const int main_drawer_item_4 = 2131427667;
+			
+			public const int main_drawer_item_logout = 2131427668;
+			
+			public const int maincontent = 2131427669;
+			
+			public const int melviTixedit = 2131427670;
+			
+			public const int melviTiximg = 2131427671;
+			
+			public const int melviTixtext = 2131427672;
+			
+			public const int myCoordinatorLayout = 2131427673;
+			
+			public const int myavatar = 2131427674;
+			
+			public const int mynickname = 2131427675;
+			
+			public const int nav_home = 2131427676;
+			
+			public const int nav_view_image = 2131427677;
+			
+			public const int nav_view_logo = 2131427678;
+			
+			public const int nav_view_title = 2131427679;
+			
+			public const int navheader_nickname = 2131427680;
+			
+			public const int no_contacts_layout = 2131427681;
+			
+			public const int norentalitemheaderview = 2131427682;
+			
+			public const int notify = 2131427683;
+			
+			public const int outerLayout = 2131427684;
+			
+			public const int parentLayout = 2131427685;
+			
+			public const int parentLayoutt = 2131427686;
+			
+			public const int progressLayoutt = 2131427687;
+			
+			public const int progress_layout = 2131427688;
+			
+			public const int recycler_header = 2131427689;
+			
+			public const int recycler_view_license = 2131427690;
+			
+			public const int recyclerview_header = 2131427691;
+			
+			public const int register_avatar_camera = 2131427692;
+			
+			public const int register_avatar_media = 2131427693;
+			
+			public const int register_parent_layout = 2131427694;
+			
+			public const int rentalItemContact = 2131427695;
+			
+			public const int rentalItemEndDate = 2131427696;
+			
+			public const int rentalItemLocationType = 2131427697;
+			
+			public const int rentalitemdetail_deletebtn = 2131427698;
+			
+			public const int rentalitemdetail_detail_enddate = 2131427699;
+			
+			public const int rentalitemdetail_detail_fullname = 2131427700;
+			
+			public const int rentalitemdetail_detail_gender = 2131427701;
+			
+			public const int rentalitemdetail_detail_location = 2131427702;
+			
+			public const int rentalitemdetail_detail_mobile = 2131427703;
+			
+			public const int rentalitemdetail_detail_notifydays = 2131427704;
+			
+			public const int rentalitemdetail_detail_rentaltype = 2131427705;
+			
+			public const int rentalitemdetail_detail_startdate = 2131427706;
+			
+			public const int rentalitemdetail_editbtn = 2131427707;
+			
+			public const int rentalitemrecyclerView = 2131427708;
+			
+			public const int save_settings_btn = 2131427709;
+			
+			public const int second_item = 2131427710;
+			
+			public const int settings_avatar_progress = 2131427711;
+			
+			public const int settings_blur = 2131427712;
+			
+			public const int splashlogo = 2131427713;
+			
+			public const int third_item = 2131427714;
+			
+			public const int toolbar_actionbar = 2131427715;
+			
+			public const int toolbar_title = 2131427716;
+			
+			public const int toolbartitle_textview = 2131427717;
+			
+			public const int verifybtn = 2131427718;
+			
+			public const int waiting_layout = 2131427719;
+			
+			public const int webView = 2131427720;
 			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

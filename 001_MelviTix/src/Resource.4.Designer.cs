@@ -263,6 +263,60 @@ namespace MelviTix
 			// aapt resource value: 0x7f040054
 			public const int toolbar = 2130968660;
 			
+			// aapt resource value: 0x7f040055
+			public const int AddContactPage = 2130968661;
+			
+			// aapt resource value: 0x7f040056
+			public const int AddRentalItemDatesPage = 2130968662;
+			
+			// aapt resource value: 0x7f040057
+			public const int Help = 2130968663;
+			
+			// aapt resource value: 0x7f040058
+			public const int Main = 2130968664;
+			
+			// aapt resource value: 0x7f040059
+			public const int RegisterStep2Activity = 2130968665;
+			
+			// aapt resource value: 0x7f04005a
+			public const int SimpleLoadingLayout = 2130968666;
+			
+			// aapt resource value: 0x7f04005b
+			public const int WelcomeLayout = 2130968667;
+			
+			// aapt resource value: 0x7f04005c
+			public const int Welcome_Register_Step3 = 2130968668;
+			
+			// aapt resource value: 0x7f04005d
+			public const int activity_creator = 2130968669;
+			
+			// aapt resource value: 0x7f04005e
+			public const int genderspinner = 2130968670;
+			
+			// aapt resource value: 0x7f04005f
+			public const int homepagecontact = 2130968671;
+			
+			// aapt resource value: 0x7f040060
+			public const int inflater_contact_list_item = 2130968672;
+			
+			// aapt resource value: 0x7f040061
+			public const int inflater_license_item = 2130968673;
+			
+			// aapt resource value: 0x7f040062
+			public const int inflater_rental_item = 2130968674;
+			
+			// aapt resource value: 0x7f040063
+			public const int nav_header_contacts = 2130968675;
+			
+			// aapt resource value: 0x7f040064
+			public const int nav_header_settings = 2130968676;
+			
+			// aapt resource value: 0x7f040065
+			public const int register_email = 2130968677;
+			
+			// aapt resource value: 0x7f040066
+			public const int rentaltype_spinner = 2130968678;
+			
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -281,6 +335,12 @@ namespace MelviTix
 			
 			// aapt resource value: 0x7f0f0001
 			public const int login_menu = 2131689473;
+			
+			// aapt resource value: 0x7f0f0002
+			public const int drawer_contacts = 2131689474;
+			
+			// aapt resource value: 0x7f0f0003
+			public const int drawer_settings = 2131689475;
 			
 			static Menu()
 			{
@@ -963,12 +1023,295 @@ namespace MelviTix
 			// aapt resource value: 0x7f0900c4
 			public const int who_is_the_tenant = 2131296452;
 			
+			// aapt resource value: 0x7f0900d3
+			public const int Error = 2131296467;
+			
+			// aapt resource value: 0x7f0900d4
+			public const int ForgotPassw = 2131296468;
+			
+			// aapt resource value: 0x7f0900d5
+			public const int PassNoMatched = 2131296469;
+			
+			// aapt resource value: 0x7f0900d6
+			public const int ResetPasswordFail = 2131296470;
+			
+			// aapt resource value: 0x7f0900d7
+			public const int S36 = 2131296471;
+			
+			// aapt resource value: 0x7f0900d8
+			public const int S37 = 2131296472;
+			
+			// aapt resource value: 0x7f0900d9
+			public const int UseernameValid = 2131296473;
+			
+			// aapt resource value: 0x7f0900da
+			public const int abouttoolbartitle = 2131296474;
+			
+			// aapt resource value: 0x7f0900db
+			public const int aboutversion = 2131296475;
+			
+			// aapt resource value: 0x7f0900dc
+			public const int backpressedexit = 2131296476;
+			
+			// aapt resource value: 0x7f0900dd
+			public const int baddata = 2131296477;
+			
+			// aapt resource value: 0x7f0900de
+			public const int button_forgotpassword = 2131296478;
+			
+			// aapt resource value: 0x7f0900df
+			public const int choosepictures = 2131296479;
+			
+			// aapt resource value: 0x7f0900e0
+			public const int closeDrawer = 2131296480;
+			
+			// aapt resource value: 0x7f0900e1
+			public const int contact_mobilenumber = 2131296481;
+			
+			// aapt resource value: 0x7f0900e2
+			public const int contacts_title = 2131296482;
+			
+			// aapt resource value: 0x7f0900e3
+			public const int deletecontactrentalitems = 2131296483;
+			
+			// aapt resource value: 0x7f0900e4
+			public const int deleteitemscontacts = 2131296484;
+			
+			// aapt resource value: 0x7f0900e5
+			public const int deleteonlycontact = 2131296485;
+			
+			// aapt resource value: 0x7f0900e6
+			public const int deleterentalitemmessagecontact = 2131296486;
+			
+			// aapt resource value: 0x7f0900e7
+			public const int deleterentalitemnegativebutton = 2131296487;
+			
+			// aapt resource value: 0x7f0900e8
+			public const int deleterentalitempositivebutton = 2131296488;
+			
+			// aapt resource value: 0x7f0900e9
+			public const int deleterentalitemtitle = 2131296489;
+			
+			// aapt resource value: 0x7f0900ea
+			public const int dialoglogout_cancelbtn = 2131296490;
+			
+			// aapt resource value: 0x7f0900eb
+			public const int dialoglogout_message = 2131296491;
+			
+			// aapt resource value: 0x7f0900ec
+			public const int dialoglogout_title = 2131296492;
+			
+			// aapt resource value: 0x7f0900ed
+			public const int drawer_close = 2131296493;
+			
+			// aapt resource value: 0x7f0900ee
+			public const int drawer_open = 2131296494;
+			
+			// aapt resource value: 0x7f0900ef
+			public const int emailSend = 2131296495;
+			
+			// aapt resource value: 0x7f0900f0
+			public const int errormsg_invalidemail = 2131296496;
+			
+			// aapt resource value: 0x7f0900f1
+			public const int exit_title = 2131296497;
+			
+			// aapt resource value: 0x7f0900f2
+			public const int feedbacktoolbartitle = 2131296498;
+			
+			// aapt resource value: 0x7f0900f3
+			public const int fieldsValid = 2131296499;
+			
+			// aapt resource value: 0x7f0900f4
+			public const int forgotpassword = 2131296500;
+			
+			// aapt resource value: 0x7f0900f5
+			public const int home = 2131296501;
+			
+			// aapt resource value: 0x7f0900f6
+			public const int incorrectdates = 2131296502;
+			
+			// aapt resource value: 0x7f0900f7
+			public const int invalidlocation = 2131296503;
+			
+			// aapt resource value: 0x7f0900f8
+			public const int invalidotherinputvalues = 2131296504;
+			
+			// aapt resource value: 0x7f0900f9
+			public const int label_NetworkProblem = 2131296505;
+			
+			// aapt resource value: 0x7f0900fa
+			public const int licensestoolbartitle = 2131296506;
+			
+			// aapt resource value: 0x7f0900fb
+			public const int locationdetectionerror = 2131296507;
+			
+			// aapt resource value: 0x7f0900fc
+			public const int locationerrormessage = 2131296508;
+			
+			// aapt resource value: 0x7f0900fd
+			public const int loginfailedtryagainandifproblempersistcontactsupport = 2131296509;
+			
+			// aapt resource value: 0x7f0900fe
+			public const int loginhaserrors = 2131296510;
+			
+			// aapt resource value: 0x7f0900ff
+			public const int logout_cancel = 2131296511;
+			
+			// aapt resource value: 0x7f090100
+			public const int logout_navtitle = 2131296512;
+			
+			// aapt resource value: 0x7f090101
+			public const int logout_question = 2131296513;
+			
+			// aapt resource value: 0x7f090102
+			public const int logoutmsg = 2131296514;
+			
+			// aapt resource value: 0x7f090103
+			public const int logouttitle = 2131296515;
+			
+			// aapt resource value: 0x7f090104
+			public const int msg_emailexists = 2131296516;
+			
+			// aapt resource value: 0x7f090105
+			public const int no_connection = 2131296517;
+			
+			// aapt resource value: 0x7f090106
+			public const int no_internet_connection = 2131296518;
+			
+			// aapt resource value: 0x7f090107
+			public const int nocamera = 2131296519;
+			
+			// aapt resource value: 0x7f090108
+			public const int nointernetconnection = 2131296520;
+			
+			// aapt resource value: 0x7f090109
+			public const int notify_content_progress_content = 2131296521;
+			
+			// aapt resource value: 0x7f09010a
+			public const int notify_content_progress_finish = 2131296522;
+			
+			// aapt resource value: 0x7f09010b
+			public const int notify_content_progress_loading = 2131296523;
+			
+			// aapt resource value: 0x7f09010c
+			public const int notify_content_progress_title = 2131296524;
+			
+			// aapt resource value: 0x7f09010d
+			public const int notify_content_rentalitems = 2131296525;
+			
+			// aapt resource value: 0x7f09010e
+			public const int openDrawer = 2131296526;
+			
+			// aapt resource value: 0x7f09010f
+			public const int password_validation = 2131296527;
+			
+			// aapt resource value: 0x7f090110
+			public const int passwordconfirmpassworddidnotmatch = 2131296528;
+			
+			// aapt resource value: 0x7f090111
+			public const int passwordorconfirmpasswordtooshort = 2131296529;
+			
+			// aapt resource value: 0x7f090112
+			public const int pressback = 2131296530;
+			
+			// aapt resource value: 0x7f090113
+			public const int privacytoolbartitle = 2131296531;
+			
+			// aapt resource value: 0x7f090114
+			public const int processingerror = 2131296532;
+			
+			// aapt resource value: 0x7f090115
+			public const int raygun_apikey = 2131296533;
+			
+			// aapt resource value: 0x7f090116
+			public const int register = 2131296534;
+			
+			// aapt resource value: 0x7f090117
+			public const int rentaldates = 2131296535;
+			
+			// aapt resource value: 0x7f090118
+			public const int rentalitemdetail = 2131296536;
+			
+			// aapt resource value: 0x7f090119
+			public const int resenttext = 2131296537;
+			
+			// aapt resource value: 0x7f09011a
+			public const int resetTokenFail = 2131296538;
+			
+			// aapt resource value: 0x7f09011b
+			public const int restore = 2131296539;
+			
+			// aapt resource value: 0x7f09011c
+			public const int savecontact = 2131296540;
+			
+			// aapt resource value: 0x7f09011d
+			public const int selectimage = 2131296541;
+			
+			// aapt resource value: 0x7f09011e
+			public const int send = 2131296542;
+			
+			// aapt resource value: 0x7f09011f
+			public const int shareapp = 2131296543;
+			
+			// aapt resource value: 0x7f090120
+			public const int signfail = 2131296544;
+			
+			// aapt resource value: 0x7f090121
+			public const int title_activity_mobileverification = 2131296545;
+			
+			// aapt resource value: 0x7f090122
+			public const int title_registeremail = 2131296546;
+			
+			// aapt resource value: 0x7f090123
+			public const int unexpectederror = 2131296547;
+			
+			// aapt resource value: 0x7f090124
+			public const int uploadfailed = 2131296548;
+			
+			// aapt resource value: 0x7f090125
+			public const int userpassinvaild = 2131296549;
+			
+			// aapt resource value: 0x7f090126
+			public const int waitingtext = 2131296550;
+			
+			// aapt resource value: 0x7f090127
+			public const int yes = 2131296551;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
 			private String()
+			{
+			}
+		}
+		
+		public class Style
+		{
+			
+			// aapt resource value: 0x7f0c0148
+			public const int DefaultAlertDialogStyle = 2131493192;
+			
+			// aapt resource value: 0x7f0c0149
+			public const int MyAlertDialog = 2131493193;
+			
+			// aapt resource value: 0x7f0c014a
+			public const int MyAlertDialogStyle = 2131493194;
+			
+			// aapt resource value: 0x7f0c014b
+			public const int MyThemePickerDialog = 2131493195;
+			
+			// aapt resource value: 0x7f0c014c
+			public const int QuamenixAlertDialog = 2131493196;
+			
+			static Style()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style()
 			{
 			}
 		}

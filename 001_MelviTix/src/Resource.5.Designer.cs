@@ -589,6 +589,7 @@ namespace MelviTix
 				2130772377,
 				2130772378,
 				2130772379};
+			public static int[] ActionMenuView = new int[0];
 		}
 	}
 }
