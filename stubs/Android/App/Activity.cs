@@ -39,6 +39,7 @@ namespace Android.App
 
         public virtual Intent Intent { get; set; }
         public virtual Application Application => Device.App;
+        public virtual Window Window { get; } = new Window.PhoneWindow();
         public string LocalClassName => GetType().FullName;
         public bool IsFinishing { get; internal set; }
         public bool IsDestroyed { get; internal set; }

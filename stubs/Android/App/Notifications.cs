@@ -18,6 +18,7 @@ namespace Android.App
         public PendingIntent ContentIntent { get; internal set; }
         public bool AutoCancel { get; internal set; }
         public Uri Sound { get; internal set; }
+        public long[] Vibrate { get; internal set; }
         public int LedARGB { get; internal set; }
         public int ProgressMax { get; internal set; }
         public int Progress { get; internal set; }
@@ -177,11 +178,16 @@ namespace Android.App
 
         static long Now(AlarmType type) => type >= AlarmType.ElapsedRealtimeWakeup ? Android.OS.SystemClock.ElapsedRealtime() : Java.Lang.JavaSystem.CurrentTimeMillis();
 
-        internal sealed class Alarm
+        public sealed class Alarm
         {
-            public AlarmType Type;
-            public long TriggerAt, Interval;
-            public PendingIntent Operation;
+            internal Alarm()
+            {
+            }
+
+            public AlarmType Type { get; internal set; }
+            public long TriggerAt { get; internal set; }
+            public long Interval { get; internal set; }
+            public PendingIntent Operation { get; internal set; }
         }
     }
 }

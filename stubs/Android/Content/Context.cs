@@ -37,7 +37,6 @@ namespace Android.Content
         public virtual Java.IO.File GetDatabasePath(string name) => new Java.IO.File(Path.Combine(Device.Dir("databases"), name));
 
         public string GetString(int resId) => Resources.GetString(resId);
-        public string GetString(int resId, params Java.Lang.Object[] formatArgs) => Resources.GetString(resId, formatArgs);
 
         public virtual Java.Lang.Object GetSystemService(string name) => Device.SystemService(name);
 

@@ -240,3 +240,34 @@ namespace Android.Gms.Location.Places.UI
         }
     }
 }
+
+namespace Android.Gms.Analytics
+{
+    // Hits are kept, not sent.
+    public sealed class GoogleAnalytics : Java.Lang.Object
+    {
+        static readonly GoogleAnalytics instance = new GoogleAnalytics();
+
+        public static GoogleAnalytics GetInstance(Context context) => instance;
+
+        public Tracker NewTracker(int configResId) => new Tracker();
+    }
+
+    public class Tracker : Java.Lang.Object
+    {
+        public string ScreenName { get; private set; }
+        public List<IDictionary<string, string>> Hits { get; } = new List<IDictionary<string, string>>();
+
+        public void SetScreenName(string screenName) => ScreenName = screenName;
+
+        public void Send(IDictionary<string, string> hit) => Hits.Add(new Dictionary<string, string>(hit) { ["&cd"] = ScreenName });
+    }
+
+    public class HitBuilders : Java.Lang.Object
+    {
+        public class ScreenViewBuilder : Java.Lang.Object
+        {
+            public IDictionary<string, string> Build() => new Dictionary<string, string> { ["&t"] = "screenview" };
+        }
+    }
+}

@@ -1,4 +1,4 @@
-// Stand-in for Android's android.graphics Bitmap, BitmapFactory and Color: decoding, scaling and compressing hand on to SkiaSharp.
+// Stand-in for Android's android.graphics Bitmap, Matrix, BitmapFactory and Color: decoding, scaling, turning and compressing hand on to SkiaSharp.
 using System;
 using System.IO;
 using System.Linq;
@@ -22,6 +22,27 @@ namespace Android.Graphics
         public bool IsRecycled => image == null;
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(new SKBitmap(width, height));
+
+        public static Bitmap CreateBitmap(int[] colors, int width, int height, Config config)
+        {
+            var bitmap = CreateBitmap(width, height, config);
+            bitmap.SetPixels(colors, 0, width, 0, 0, width, height);
+            return bitmap;
+        }
+
+        // The part x, y, width, height of the source, turned by the matrix's rotation (a multiple of 90 degrees).
+        public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
+        {
+            var turns = ((int)Math.Round((m?.Degrees ?? 0) / 90) % 4 + 4) % 4;
+            var result = turns % 2 == 0 ? new SKBitmap(width, height) : new SKBitmap(height, width);
+            using (var canvas = new SKCanvas(result))
+            {
+                canvas.Translate(result.Width / 2f, result.Height / 2f);
+                canvas.RotateDegrees(turns * 90);
+                canvas.DrawBitmap(source.Image, new SKRect(x, y, x + width, y + height), new SKRect(-width / 2f, -height / 2f, width / 2f, height / 2f));
+            }
+            return new Bitmap(result);
+        }
 
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
             => new Bitmap(src.Image.Resize(new SKImageInfo(dstWidth, dstHeight), filter ? SKFilterQuality.Medium : SKFilterQuality.None));
@@ -79,6 +100,17 @@ namespace Android.Graphics
             public static CompressFormat Jpeg { get; } = new CompressFormat(SKEncodedImageFormat.Jpeg);
             public static CompressFormat Png { get; } = new CompressFormat(SKEncodedImageFormat.Png);
             public static CompressFormat Webp { get; } = new CompressFormat(SKEncodedImageFormat.Webp);
+        }
+    }
+
+    public class Matrix : Java.Lang.Object
+    {
+        internal float Degrees;
+
+        public bool PostRotate(float degrees)
+        {
+            Degrees += degrees;
+            return true;
         }
     }
 

@@ -12,6 +12,7 @@ using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.OS;
+using Environment = System.Environment;
 using Android.Support.Design.Widget;
 using Android.Views;
 using Android.Widget;
@@ -154,8 +155,8 @@ namespace Android.Host
 
         public static void Click(View view) => Run(() => { Touchable(view); view.PerformClick(); });
         public static void LongClick(View view) => Run(() => { Touchable(view); view.PerformLongClick(); });
-        public static void Type(TextView view, string text) => Run(() => { Touchable(view); view.Text = text; });
-        public static void Done(TextView view) => Run(() => view.OnEditorAction(Views.InputMethods.ImeAction.Done));
+        public static void TypeText(TextView view, string text) => Run(() => { Touchable(view); view.Text = text; });
+        public static void Done(TextView view) => Run(() => view.OnEditorAction(Android.Views.InputMethods.ImeAction.Done));
         public static void Select(AdapterView view, int position) => Run(() => { Touchable(view); view.SetSelection(position); });
 
         static void Touchable(View view)
@@ -182,8 +183,8 @@ namespace Android.Host
         public static void Menu(int itemId) => Run(() =>
         {
             var a = Current;
-            var nav = Views(a.Content).OfType<NavigationView>().FirstOrDefault(n => n.Menu.FindItem(itemId) != null);
-            var toolbar = Views(a.Content).OfType<Support.V7.Widget.Toolbar>().FirstOrDefault(t => t.NavigationAction != null);
+            var nav = Tree(a.Content).OfType<NavigationView>().FirstOrDefault(n => n.Menu.FindItem(itemId) != null);
+            var toolbar = Tree(a.Content).OfType<Support.V7.Widget.Toolbar>().FirstOrDefault(t => t.NavigationAction != null);
             if (nav != null)
                 nav.Menu.PerformIdentifierAction(itemId, 0);
             else if (itemId == Android.Resource.Id.Home && toolbar != null)
@@ -193,12 +194,12 @@ namespace Android.Host
         });
 
         // The views of a tree, in tree order.
-        public static IEnumerable<View> Views(View root)
+        public static IEnumerable<View> Tree(View root)
         {
             yield return root;
             if (root is ViewGroup g)
                 for (var i = 0; i < g.ChildCount; i++)
-                    foreach (var v in Views(g.GetChildAt(i)))
+                    foreach (var v in Tree(g.GetChildAt(i)))
                         yield return v;
         }
 

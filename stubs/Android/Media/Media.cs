@@ -1,4 +1,4 @@
-// Stand-in for Android's android.media Ringtone and RingtoneManager: a sound that is not heard.
+// Stand-in for Android's android.media ExifInterface (orientation only), Ringtone and RingtoneManager (a sound that is not heard).
 using Android.Content;
 using Uri = Android.Net.Uri;
 
@@ -9,6 +9,34 @@ namespace Android.Media
         Ringtone = 1,
         Notification = 2,
         Alarm = 4,
+    }
+
+    public enum Orientation
+    {
+        Undefined = 0,
+        Normal = 1,
+        FlipHorizontal = 2,
+        Rotate180 = 3,
+        FlipVertical = 4,
+        Transpose = 5,
+        Rotate90 = 6,
+        Transverse = 7,
+        Rotate270 = 8,
+    }
+
+    // Reads a picture's EXIF orientation (through SkiaSharp's codec).
+    public class ExifInterface : Java.Lang.Object
+    {
+        public const string TagOrientation = "Orientation";
+        readonly int orientation;
+
+        public ExifInterface(string filename)
+        {
+            using (var codec = SkiaSharp.SKCodec.Create(filename) ?? throw new System.IO.IOException("Cannot read " + filename))
+                orientation = (int)codec.EncodedOrigin;
+        }
+
+        public int GetAttributeInt(string tag, int defaultValue) => tag == TagOrientation && orientation > 0 ? orientation : defaultValue;
     }
 
     public class Ringtone : Java.Lang.Object

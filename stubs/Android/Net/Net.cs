@@ -26,5 +26,6 @@ namespace Android.Net
     public class ConnectivityManager : Java.Lang.Object
     {
         public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
+        public const string ExtraNoConnectivity = "noConnectivity";
     }
 }

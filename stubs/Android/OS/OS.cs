@@ -1,4 +1,4 @@
-// Stand-in for Android's android.os: Bundle, the UI thread's Looper and Handler, Process, Build, SystemClock, ParcelFileDescriptor.
+// Stand-in for Android's android.os: Bundle, the UI thread's Looper and Handler, Process, Build, Environment, SystemClock, ParcelFileDescriptor.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -185,11 +185,11 @@ namespace Android.OS
 
     public class Process : Java.Lang.Object
     {
-        public static int MyPid() => Environment.ProcessId;
+        public static int MyPid() => System.Environment.ProcessId;
 
         public static void KillProcess(int pid)
         {
-            if (pid == Environment.ProcessId)
+            if (pid == System.Environment.ProcessId)
                 Device.Kill();
         }
 
@@ -220,9 +220,19 @@ namespace Android.OS
         }
     }
 
+    // External storage: the sdcard folder of the device folder.
+    public static class Environment
+    {
+        public const string DirectoryPictures = "Pictures";
+
+        public static Java.IO.File ExternalStorageDirectory => new Java.IO.File(Device.Dir("sdcard"));
+
+        public static Java.IO.File GetExternalStoragePublicDirectory(string type) => new Java.IO.File(Device.Dir("sdcard/" + type));
+    }
+
     public static class SystemClock
     {
-        public static long ElapsedRealtime() => Environment.TickCount64;
+        public static long ElapsedRealtime() => System.Environment.TickCount64;
     }
 
     public class ParcelFileDescriptor : Java.Lang.Object

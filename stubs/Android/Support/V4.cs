@@ -60,7 +60,7 @@ namespace Android.Support.V4.App
             public virtual Notification Build() => new Notification
             {
                 ContentTitle = n.ContentTitle, ContentText = n.ContentText, Icon = n.Icon, LargeIcon = n.LargeIcon, ContentIntent = n.ContentIntent,
-                AutoCancel = n.AutoCancel, Sound = n.Sound, LedARGB = n.LedARGB, ProgressMax = n.ProgressMax, Progress = n.Progress, ProgressIndeterminate = n.ProgressIndeterminate,
+                AutoCancel = n.AutoCancel, Sound = n.Sound, Vibrate = n.Vibrate, LedARGB = n.LedARGB, ProgressMax = n.ProgressMax, Progress = n.Progress, ProgressIndeterminate = n.ProgressIndeterminate,
             };
 
             public virtual Builder SetAutoCancel(bool autoCancel) { n.AutoCancel = autoCancel; return this; }
@@ -71,6 +71,7 @@ namespace Android.Support.V4.App
             public virtual Builder SetLights(int argb, int onMs, int offMs) { n.LedARGB = argb; return this; }
             public virtual Builder SetSmallIcon(int icon) { n.Icon = icon; return this; }
             public virtual Builder SetSound(Uri sound) { n.Sound = sound; return this; }
+            public virtual Builder SetVibrate(long[] pattern) { n.Vibrate = pattern; return this; }
 
             public virtual Builder SetProgress(int max, int progress, bool indeterminate)
             {

@@ -29,7 +29,7 @@ namespace Android.Views
 
         public virtual View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
-            var xml = XDocument.Load(Resources.Instance.File("layout", resource)).Root;
+            var xml = XDocument.Load(Resources.Instance.XmlFile("layout", resource)).Root;
             if (xml.Name.LocalName == "merge")
             {
                 if (root == null || !attachToRoot)
@@ -110,7 +110,7 @@ namespace Android.Views
         internal static Menu InflateMenu(int menuRes)
         {
             var menu = new Menu();
-            foreach (var item in XDocument.Load(Resources.Instance.File("menu", menuRes)).Descendants().Where(x => x.Name.LocalName == "item"))
+            foreach (var item in XDocument.Load(Resources.Instance.XmlFile("menu", menuRes)).Descendants().Where(x => x.Name.LocalName == "item"))
             {
                 var attrs = new AttributeSet(item);
                 var menuItem = new MenuItem(attrs["id"] == null ? View.NoId : Resources.Instance.Ref(attrs["id"]), attrs["title"] == null ? null : Resources.Instance.Text(attrs["title"]));

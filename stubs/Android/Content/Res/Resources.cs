@@ -64,7 +64,7 @@ namespace Android.Content.Res
                         }
                     }
             var manifest = System.IO.Path.Combine(Root, "Properties", "AndroidManifest.xml");
-            if (File.Exists(manifest))
+            if (System.IO.File.Exists(manifest))
             {
                 XNamespace android = "http://schemas.android.com/apk/res/android";
                 var root = XDocument.Load(manifest).Root;
@@ -136,7 +136,7 @@ namespace Android.Content.Res
         }
 
         // The file of a layout, menu or other XML resource, e.g. Resources/layout/Main.xml.
-        internal string File(string folder, int id)
+        internal string XmlFile(string folder, int id)
         {
             var name = Name(id)?.Split('/')[1] ?? throw NotFound(id);
             var dir = System.IO.Path.Combine(Root, "Resources", folder);
