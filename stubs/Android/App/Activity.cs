@@ -21,10 +21,6 @@ namespace Android.App
     public class Activity : ContextThemeWrapper
     {
         internal readonly FrameLayout Content;
-        internal Result ResultCode = Result.Canceled;
-        internal Intent ResultData;
-        internal Activity ResultTo;
-        internal int RequestCode = -1;
         internal bool Started, Resumed, BackTracking;
 
         public Activity()
@@ -102,14 +98,6 @@ namespace Android.App
         }
 
         public virtual void Finish() => Device.Finish(this);
-
-        public void SetResult(Result resultCode) => SetResult(resultCode, null);
-
-        public void SetResult(Result resultCode, Intent data)
-        {
-            ResultCode = resultCode;
-            ResultData = data;
-        }
 
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Device.StartActivity(this, intent, requestCode);
 

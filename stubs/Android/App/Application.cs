@@ -87,8 +87,6 @@ namespace Android.App
         public virtual void OnDestroy()
         {
         }
-
-        public void StopSelf() => Device.StopService(new Intent(this, GetType()));
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -101,16 +99,12 @@ namespace Android.App
         public SoftInput WindowSoftInputMode { get; set; }
         public Type ParentActivity { get; set; }
         public string Theme { get; set; }
-        public string Icon { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class)]
     public sealed class ApplicationAttribute : Attribute
     {
         public bool Debuggable { get; set; }
-        public string Label { get; set; }
-        public string Icon { get; set; }
-        public string Theme { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = true)]
@@ -123,14 +117,12 @@ namespace Android.App
 
         public string Name { get; }
         public string Value { get; set; }
-        public string Resource { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ServiceAttribute : Attribute
     {
         public bool Exported { get; set; }
-        public string Name { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -149,8 +141,6 @@ namespace Android.App
         }
 
         public string[] Actions { get; }
-        public string[] Categories { get; set; }
-        public int Priority { get; set; }
     }
 }
 
@@ -179,9 +169,7 @@ namespace Android.Content.PM
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; set; }
         public string VersionName { get; set; }
-        public int VersionCode { get; set; }
     }
 
     public abstract class PackageManager : Java.Lang.Object
@@ -193,19 +181,7 @@ namespace Android.Content.PM
         sealed class HostPackageManager : PackageManager
         {
             public override PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
-            {
-                var res = Android.Content.Res.Resources.Instance;
-                if (packageName != res.PackageName)
-                    throw new NameNotFoundException(packageName);
-                return new PackageInfo { PackageName = packageName, VersionName = res.VersionName, VersionCode = res.VersionCode };
-            }
-        }
-
-        public class NameNotFoundException : Android.Util.AndroidException
-        {
-            public NameNotFoundException(string name)
-            {
-            }
+                => new PackageInfo { VersionName = Android.Content.Res.Resources.Instance.VersionName };
         }
     }
 }

@@ -15,19 +15,10 @@ namespace Android.App
         }
 
         public Context Context { get; }
-        public bool IsShowing { get; private set; }
 
-        public virtual void Show()
-        {
-            IsShowing = true;
-            Device.Show(this);
-        }
+        public virtual void Show() => Device.Show(this);
 
-        public virtual void Dismiss()
-        {
-            IsShowing = false;
-            Device.Dismiss(this);
-        }
+        public virtual void Dismiss() => Device.Dismiss(this);
 
         public virtual void Cancel()
         {
@@ -56,28 +47,21 @@ namespace Android.App
 
         public DateTime Date { get; private set; }
 
-        public void UpdateDate(int year, int monthOfYear, int dayOfMonth) => Date = new DateTime(year, monthOfYear + 1, dayOfMonth);
-
         internal override void SetDate(int year, int month, int day)
         {
-            UpdateDate(year, month - 1, day);
+            Date = new DateTime(year, month, day);
             Dismiss();
-            callBack?.Invoke(this, new DateSetEventArgs(Date.Year, Date.Month - 1, Date.Day));
+            callBack?.Invoke(this, new DateSetEventArgs(Date));
         }
 
         public class DateSetEventArgs : EventArgs
         {
-            public DateSetEventArgs(int year, int monthOfYear, int dayOfMonth)
+            public DateSetEventArgs(DateTime date)
             {
-                Year = year;
-                MonthOfYear = monthOfYear;
-                DayOfMonth = dayOfMonth;
+                Date = date;
             }
 
-            public int Year { get; }
-            public int MonthOfYear { get; }
-            public int DayOfMonth { get; }
-            public DateTime Date => new DateTime(Year, MonthOfYear + 1, DayOfMonth);
+            public DateTime Date { get; }
         }
     }
 }

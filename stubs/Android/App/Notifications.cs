@@ -3,9 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Android.Graphics;
 using Android.Host;
-using Uri = Android.Net.Uri;
 
 namespace Android.App
 {
@@ -13,13 +11,8 @@ namespace Android.App
     {
         public string ContentTitle { get; internal set; }
         public string ContentText { get; internal set; }
-        public int Icon { get; internal set; }
-        public Bitmap LargeIcon { get; internal set; }
         public PendingIntent ContentIntent { get; internal set; }
         public bool AutoCancel { get; internal set; }
-        public Uri Sound { get; internal set; }
-        public long[] Vibrate { get; internal set; }
-        public int LedARGB { get; internal set; }
         public int ProgressMax { get; internal set; }
         public int Progress { get; internal set; }
         public bool ProgressIndeterminate { get; internal set; }
@@ -91,31 +84,15 @@ namespace Android.App
             }
         }
 
-        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get('a', requestCode, new[] { intent }, flags);
         public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get('b', requestCode, new[] { intent }, flags);
-        public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get('s', requestCode, new[] { intent }, flags);
 
         public void Send()
         {
-            switch (Kind)
-            {
-                case 'a':
-                    foreach (var intent in Intents)
-                        Device.StartActivity(null, intent, -1);
-                    break;
-                case 'b':
-                    Device.SendBroadcast(Intents[0]);
-                    break;
-                default:
-                    Device.StartService(Intents[0]);
-                    break;
-            }
-        }
-
-        public void Cancel()
-        {
-            lock (all)
-                all.Remove(this);
+            if (Kind == 'b')
+                Device.SendBroadcast(Intents[0]);
+            else
+                foreach (var intent in Intents)
+                    Device.StartActivity(null, intent, -1);
         }
     }
 
@@ -129,19 +106,13 @@ namespace Android.App
 
     public class AlarmManager : Java.Lang.Object
     {
-        public const long IntervalFifteenMinutes = 900000;
-        public const long IntervalHalfHour = 1800000;
-        public const long IntervalHour = 3600000;
         public const long IntervalHalfDay = 43200000;
-        public const long IntervalDay = 86400000;
         internal static readonly AlarmManager Instance = new AlarmManager();
         internal readonly List<Alarm> Alarms = new List<Alarm>();
         System.Threading.Timer timer;
 
         public virtual void Set(AlarmType type, long triggerAtMillis, PendingIntent operation) => Add(type, triggerAtMillis, 0, operation);
-        public virtual void SetExact(AlarmType type, long triggerAtMillis, PendingIntent operation) => Add(type, triggerAtMillis, 0, operation);
         public virtual void SetRepeating(AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) => Add(type, triggerAtMillis, intervalMillis, operation);
-        public virtual void SetInexactRepeating(AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) => Add(type, triggerAtMillis, intervalMillis, operation);
 
         public virtual void Cancel(PendingIntent operation)
         {
@@ -176,7 +147,7 @@ namespace Android.App
                 a.Operation.Send();
         }
 
-        static long Now(AlarmType type) => type >= AlarmType.ElapsedRealtimeWakeup ? Android.OS.SystemClock.ElapsedRealtime() : Java.Lang.JavaSystem.CurrentTimeMillis();
+        static long Now(AlarmType type) => type >= AlarmType.ElapsedRealtimeWakeup ? Android.OS.SystemClock.ElapsedRealtime() : DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
         public sealed class Alarm
         {

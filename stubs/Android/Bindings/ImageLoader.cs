@@ -192,8 +192,6 @@ namespace Com.Nostra13.Universalimageloader.Core.Assist
         {
         }
 
-        public static LoadedFrom DiscCache { get; } = new LoadedFrom();
-        public static LoadedFrom MemoryCache { get; } = new LoadedFrom();
         public static LoadedFrom Network { get; } = new LoadedFrom();
     }
 }

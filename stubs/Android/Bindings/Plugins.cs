@@ -1,7 +1,6 @@
 // Stand-in for Xamarin.Media (the Xamarin.Mobile MediaPicker) and Plugin.CurrentActivity: the camera is an outside screen
 // that saves the photo where the request asks; the current activity is a plain holder.
 using System;
-using System.IO;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -22,8 +21,6 @@ namespace Xamarin.Media
         }
 
         public string Path { get; }
-
-        public Stream GetStream() => File.OpenRead(Path);
 
         public void Dispose()
         {

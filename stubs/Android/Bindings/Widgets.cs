@@ -32,23 +32,17 @@ namespace blocke.waitingdots
 
 namespace blocke.TextDrawable
 {
-    // A round or rectangular shape of one colour with a short text on it.
+    // A round shape of one colour with a short text on it.
     public class TextDrawable : Drawable
     {
-        TextDrawable(Builder b, string text, int color)
+        TextDrawable(string text, int color)
         {
             Text = text;
             Color = color;
-            Width = b.width;
-            Height = b.height;
-            IsRound = b.round;
         }
 
         public string Text { get; }
         public int Color { get; }
-        public int Width { get; }
-        public int Height { get; }
-        public bool IsRound { get; }
 
         public static IShapeBuilder builder() => new Builder();
 
@@ -72,15 +66,12 @@ namespace blocke.TextDrawable
 
         sealed class Builder : Java.Lang.Object, IBuilder, IConfigBuilder, IShapeBuilder
         {
-            internal int width = -1, height = -1;
-            internal bool round;
-
             public IConfigBuilder BeginConfig() => this;
             public IShapeBuilder EndConfig() => this;
-            public IConfigBuilder Width(int width) { this.width = width; return this; }
-            public IConfigBuilder Height(int height) { this.height = height; return this; }
-            public IBuilder Round() { round = true; return this; }
-            public TextDrawable Build(string text, int color) => new TextDrawable(this, text, color);
+            public IConfigBuilder Width(int width) => this;
+            public IConfigBuilder Height(int height) => this;
+            public IBuilder Round() => this;
+            public TextDrawable Build(string text, int color) => new TextDrawable(text, color);
         }
     }
 }
@@ -142,10 +133,6 @@ namespace Clans.Fab
         }
 
         public bool IsOpened { get; private set; }
-        public bool IsMenuHidden => Visibility != ViewStates.Visible;
-        public bool ClosedOnTouchOutside { get; private set; }
-        public Animation MenuButtonShowAnimation { get; private set; }
-        public Animation MenuButtonHideAnimation { get; private set; }
 
         public override void AddView(View child, int index)
         {
@@ -155,10 +142,10 @@ namespace Clans.Fab
 
         public override bool PerformClick() => menuButton.PerformClick();
 
-        public void SetMenuButtonShowAnimation(Animation showAnimation) => MenuButtonShowAnimation = showAnimation;
-        public void SetMenuButtonHideAnimation(Animation hideAnimation) => MenuButtonHideAnimation = hideAnimation;
+        public void SetMenuButtonShowAnimation(Animation showAnimation) { }
+        public void SetMenuButtonHideAnimation(Animation hideAnimation) { }
         public void SetOnMenuButtonClickListener(View.IOnClickListener clickListener) => menuButtonListener = clickListener;
-        public void SetClosedOnTouchOutside(bool close) => ClosedOnTouchOutside = close;
+        public void SetClosedOnTouchOutside(bool close) { }
 
         public void Toggle(bool animate)
         {
@@ -193,6 +180,5 @@ namespace Lsjwzh.Widget.MaterialLoadingProgressBar
         public CircleProgressBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public int Progress { get; set; }
-        public int Max { get; set; } = 100;
     }
 }

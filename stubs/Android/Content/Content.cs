@@ -43,12 +43,11 @@ namespace Android.Content
             ComponentType = type;
         }
 
-        public Type ComponentType { get; set; }
+        public Type ComponentType { get; }
         public virtual string Action { get; set; }
         public virtual string Type { get; set; }
         public virtual Uri Data { get; set; }
         public virtual ActivityFlags Flags { get; set; }
-        public virtual Bundle Extras => extras;
 
         public static Intent CreateChooser(Intent target, string title)
             => new Intent(ActionChooser).PutExtra(ExtraIntent, target).PutExtra(ExtraTitle, title);
@@ -82,7 +81,6 @@ namespace Android.Content
             actions.Add(action);
         }
 
-        public void AddAction(string action) => actions.Add(action);
         public bool HasAction(string action) => actions.Contains(action);
     }
 
@@ -110,12 +108,7 @@ namespace Android.Content
     {
         public ComponentName(string pkg, string cls)
         {
-            PackageName = pkg;
-            ClassName = cls;
         }
-
-        public string PackageName { get; }
-        public string ClassName { get; }
     }
 
     public class ContentResolver : Java.Lang.Object
@@ -126,8 +119,6 @@ namespace Android.Content
                 throw new FileNotFoundException(uri.ToString());
             return new Android.OS.ParcelFileDescriptor(uri.Path);
         }
-
-        public Stream OpenInputStream(Uri uri) => File.OpenRead(uri.Path);
     }
 
     public enum DialogButtonType
@@ -160,31 +151,25 @@ namespace Android.Content
 
     public interface ISharedPreferences : IJavaObject
     {
-        IDictionary<string, object> All { get; }
         bool Contains(string key);
         ISharedPreferencesEditor Edit();
         bool GetBoolean(string key, bool defValue);
-        float GetFloat(string key, float defValue);
         int GetInt(string key, int defValue);
-        long GetLong(string key, long defValue);
         string GetString(string key, string defValue);
     }
 
     public interface ISharedPreferencesEditor : IJavaObject
     {
         void Apply();
-        ISharedPreferencesEditor Clear();
         bool Commit();
         ISharedPreferencesEditor PutBoolean(string key, bool value);
-        ISharedPreferencesEditor PutFloat(string key, float value);
         ISharedPreferencesEditor PutInt(string key, int value);
-        ISharedPreferencesEditor PutLong(string key, long value);
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor Remove(string key);
     }
 
     // One preferences file, kept as Android keeps it: shared_prefs/NAME.xml in the device folder.
-    sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
+    internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
     {
         static readonly Dictionary<string, SharedPreferences> open = new Dictionary<string, SharedPreferences>();
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -202,8 +187,6 @@ namespace Android.Content
                 {
                     "boolean" => bool.Parse(v),
                     "int" => int.Parse(v),
-                    "long" => long.Parse(v),
-                    "float" => float.Parse(v, System.Globalization.CultureInfo.InvariantCulture),
                     _ => e.Value,
                 };
             }
@@ -219,13 +202,16 @@ namespace Android.Content
             }
         }
 
-        public IDictionary<string, object> All { get { lock (values) return new Dictionary<string, object>(values); } }
+        internal static void Reset()
+        {
+            lock (open)
+                open.Clear();
+        }
+
         public bool Contains(string key) { lock (values) return values.ContainsKey(key); }
         public ISharedPreferencesEditor Edit() => new Editor(this);
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
-        public float GetFloat(string key, float defValue) => Get(key, defValue);
         public int GetInt(string key, int defValue) => Get(key, defValue);
-        public long GetLong(string key, long defValue) => Get(key, defValue);
         public string GetString(string key, string defValue) => Get(key, defValue);
 
         T Get<T>(string key, T defValue)
@@ -234,12 +220,10 @@ namespace Android.Content
                 return values.TryGetValue(key, out var v) ? (T)v : defValue;
         }
 
-        void Write(bool clear, Dictionary<string, object> changes)
+        void Write(Dictionary<string, object> changes)
         {
             lock (values)
             {
-                if (clear)
-                    values.Clear();
                 foreach (var kv in changes)
                     if (kv.Value == null)
                         values.Remove(kv.Key);
@@ -247,8 +231,7 @@ namespace Android.Content
                         values[kv.Key] = kv.Value;
                 new XDocument(new XElement("map", values.Select(kv => kv.Value is string s
                     ? new XElement("string", new XAttribute("name", kv.Key), s)
-                    : new XElement(kv.Value switch { bool _ => "boolean", int _ => "int", long _ => "long", _ => "float" },
-                        new XAttribute("name", kv.Key), new XAttribute("value", Convert.ToString(kv.Value, System.Globalization.CultureInfo.InvariantCulture).ToLowerInvariant()))))).Save(file);
+                    : new XElement(kv.Value is bool ? "boolean" : "int", new XAttribute("name", kv.Key), new XAttribute("value", kv.Value.ToString().ToLowerInvariant()))))).Save(file);
             }
         }
 
@@ -256,7 +239,6 @@ namespace Android.Content
         {
             readonly SharedPreferences prefs;
             readonly Dictionary<string, object> changes = new Dictionary<string, object>();
-            bool clear;
 
             public Editor(SharedPreferences prefs)
             {
@@ -264,12 +246,9 @@ namespace Android.Content
             }
 
             public void Apply() => Commit();
-            public ISharedPreferencesEditor Clear() { clear = true; return this; }
-            public bool Commit() { prefs.Write(clear, changes); return true; }
+            public bool Commit() { prefs.Write(changes); return true; }
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
-            public ISharedPreferencesEditor PutFloat(string key, float value) => Put(key, value);
             public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
-            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
             public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value);
             public ISharedPreferencesEditor Remove(string key) => Put(key, null);
 

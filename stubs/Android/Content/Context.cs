@@ -15,8 +15,6 @@ namespace Android.Content
     {
         public const string NotificationService = "notification";
         public const string AlarmService = "alarm";
-        public const string ConnectivityService = "connectivity";
-        public const string InputMethodService = "input_method";
 
         protected Context()
         {
@@ -33,7 +31,6 @@ namespace Android.Content
         public virtual PackageManager PackageManager => PackageManager.Instance;
         public virtual string PackageName => Resources.Instance.PackageName;
         public virtual Java.IO.File FilesDir => new Java.IO.File(Device.Dir("files"));
-        public virtual Java.IO.File CacheDir => new Java.IO.File(Device.Dir("cache"));
         public virtual Java.IO.File GetDatabasePath(string name) => new Java.IO.File(Path.Combine(Device.Dir("databases"), name));
 
         public string GetString(int resId) => Resources.GetString(resId);
@@ -48,17 +45,11 @@ namespace Android.Content
 
         public virtual ComponentName StartService(Intent service) => Device.StartService(service);
 
-        public virtual bool StopService(Intent name) => Device.StopService(name);
-
-        public virtual void SendBroadcast(Intent intent) => Device.SendBroadcast(intent);
-
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
         {
             Device.Receivers.Add((receiver, filter));
             return null;
         }
-
-        public virtual void UnregisterReceiver(BroadcastReceiver receiver) => Device.Receivers.RemoveAll(r => r.Item1 == receiver);
     }
 
     public class ContextWrapper : Context

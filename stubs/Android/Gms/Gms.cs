@@ -71,10 +71,7 @@ namespace Android.Gms.Common.Apis
     {
         public Scope(string scopeUri)
         {
-            ScopeUri = scopeUri;
         }
-
-        public string ScopeUri { get; }
     }
 
     // Connects when the device has a Google account; otherwise it fails with sign-in required, whose resolution is the account picker.

@@ -97,8 +97,6 @@ namespace Android.Graphics
             }
 
             internal SKEncodedImageFormat Format { get; }
-            public static CompressFormat Jpeg { get; } = new CompressFormat(SKEncodedImageFormat.Jpeg);
-            public static CompressFormat Png { get; } = new CompressFormat(SKEncodedImageFormat.Png);
             public static CompressFormat Webp { get; } = new CompressFormat(SKEncodedImageFormat.Webp);
         }
     }
@@ -119,7 +117,6 @@ namespace Android.Graphics
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => Decode(SKData.CreateCopy(data.AsSpan(offset, length)), null);
         public static Bitmap DecodeFile(string pathName) => DecodeFile(pathName, null);
         public static Bitmap DecodeFile(string pathName, Options opts) => File.Exists(pathName) ? Decode(SKData.Create(pathName), opts) : null;
-        public static Bitmap DecodeStream(Stream stream) => Decode(SKData.Create(stream), null);
 
         // A drawable's image file, Resources/drawable*/NAME.*; none when the stand-in has no such file.
         public static Bitmap DecodeResource(Resources res, int id)
@@ -181,12 +178,6 @@ namespace Android.Graphics
             argb = (uint)(a << 24 | (r & 255) << 16 | (g & 255) << 8 | b & 255);
         }
 
-        public byte A => (byte)(argb >> 24);
-        public byte R => (byte)(argb >> 16);
-        public byte G => (byte)(argb >> 8);
-        public byte B => (byte)argb;
-
-        public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color Blue => new Color(unchecked((int)0xFF0000FF));
         public static Color Transparent => new Color(0);
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
@@ -202,7 +193,7 @@ namespace Android.Graphics
                 return new Color((int)(s.Length == 7 ? v | 0xFF000000 : v));
             switch (s.ToLowerInvariant())
             {
-                case "black": return Black;
+                case "black": return new Color(0, 0, 0);
                 case "blue": return Blue;
                 case "white": return White;
                 case "red": return new Color(255, 0, 0);

@@ -51,21 +51,22 @@ namespace Android.Host
         {
             get
             {
-                folder ??= Environment.GetEnvironmentVariable("MELVITIX_DEVICE_DIR") is string d && d != "" ? d : Path.Combine(Path.GetTempPath(), "melvitix-device");
+                folder ??= Environment.GetEnvironmentVariable("MELVITIX_DEVICE_DIR") is string d && d != "" ? d : Path.Combine(Path.GetTempPath(), "MelviTix");
                 Directory.CreateDirectory(folder);
                 return folder;
             }
         }
 
-        public static string GoogleAccount { get; set; } = Environment.GetEnvironmentVariable("MELVITIX_GOOGLE_ACCOUNT");
+        public static string GoogleAccount { get; set; }
         public static Application App { get; private set; }
         public static Type ResourceClass { get; private set; }
         public static bool Ended { get; private set; }
         public static OutsideRequest Request { get; private set; }
-        public static Snackbar Snackbar { get; internal set; }
+        internal static Snackbar Shown;
+        public static Snackbar Snackbar => Shown != null && Shown.Owner == Current ? Shown : null;
         public static IReadOnlyList<Activity> Activities { get { lock (stack) return stack.ToList(); } }
         public static Activity Current { get { lock (stack) return stack.LastOrDefault(a => !a.IsFinishing); } }
-        public static IReadOnlyList<Dialog> Dialogs { get { lock (dialogs) return dialogs.ToList(); } }
+        public static IReadOnlyList<Dialog> Dialogs { get { lock (dialogs) return dialogs.Where(d => !(d.Context is Activity a) || a == Current).ToList(); } }
         public static Dialog Dialog => Dialogs.LastOrDefault();
         public static IReadOnlyList<Toast> Toasts { get { lock (toasts) return toasts.ToList(); } }
         public static IReadOnlyList<Exception> Errors { get { lock (errors) return errors.ToList(); } }
@@ -78,6 +79,7 @@ namespace Android.Host
         // Does what Android does at launch: creates the app's Application, runs OnCreate, starts the MainLauncher activity.
         public static Application Start(Assembly app)
         {
+            Reset();
             var types = app.GetTypes();
             var appType = types.FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && !t.IsAbstract);
             ResourceClass = types.Where(t => t.Name == "Resource" && t.GetNestedType("Id") != null).OrderBy(t => t.Namespace == appType?.Namespace ? 0 : 1).FirstOrDefault();
@@ -90,6 +92,31 @@ namespace Android.Host
             if (main != null)
                 Run(() => StartActivity(null, new Intent(App, main).SetFlags(ActivityFlags.NewTask), -1));
             return App;
+        }
+
+        // A new start in the same process begins with a fresh device state read again from the device folder.
+        static void Reset()
+        {
+            lock (stack)
+                stack.Clear();
+            lock (dialogs)
+                dialogs.Clear();
+            lock (toasts)
+                toasts.Clear();
+            lock (errors)
+                errors.Clear();
+            lock (services)
+                services.Clear();
+            Receivers.Clear();
+            NotificationManager.Instance.CancelAll();
+            lock (AlarmManager.Instance.Alarms)
+                AlarmManager.Instance.Alarms.Clear();
+            SharedPreferences.Reset();
+            folder = null;
+            GoogleAccount = Environment.GetEnvironmentVariable("MELVITIX_GOOGLE_ACCOUNT");
+            Request = null;
+            Shown = null;
+            Ended = false;
         }
 
         static object Create(Type type)
@@ -203,10 +230,12 @@ namespace Android.Host
                         yield return v;
         }
 
-        public static void PressDialog(int which) => Run(() => Dialog.Press(which));
+        public static void PressDialog(int which) => Run(() => Open(Dialog).Press(which));
         public static void PressDialog(DialogButtonType which) => PressDialog((int)which);
-        public static void Date(int year, int month, int day) => Run(() => Dialog.SetDate(year, month, day));
-        public static void PressSnackbar() => Run(() => Snackbar.Press());
+        public static void Date(int year, int month, int day) => Run(() => Open(Dialog).SetDate(year, month, day));
+        public static void PressSnackbar() => Run(() => Open(Snackbar).Press());
+
+        static T Open<T>(T shown) => shown ?? throw new InvalidOperationException($"No {typeof(T).Name} is shown");
 
         public static void PressNotification(int id) => Run(() =>
         {
@@ -292,17 +321,6 @@ namespace Android.Host
             return new ComponentName(App?.PackageName, type.FullName);
         }
 
-        internal static bool StopService(Intent intent)
-        {
-            Service s;
-            lock (services)
-                if (services.TryGetValue(intent.ComponentType, out s))
-                    services.Remove(intent.ComponentType);
-            if (s != null)
-                Post(s.OnDestroy);
-            return s != null;
-        }
-
         internal static Java.Lang.Object SystemService(string name) => name switch
         {
             Context.NotificationService => NotificationManager.Instance,
@@ -356,7 +374,7 @@ namespace Android.Host
                 });
                 return;
             }
-            Post(() => Launch(from, intent, type, requestCode));
+            Post(() => Launch(intent, type));
         }
 
         static void Cover(Activity a)
@@ -372,7 +390,7 @@ namespace Android.Host
             }
         }
 
-        static void Launch(Activity from, Intent intent, Type type, int requestCode)
+        static void Launch(Intent intent, Type type)
         {
             var attr = type.GetCustomAttribute<ActivityAttribute>() ?? new ActivityAttribute();
             var top = Current;
@@ -393,8 +411,6 @@ namespace Android.Host
                 top.Perform(Lifecycle.Pause);
             var act = (Activity)Create(type);
             act.Intent = intent;
-            act.ResultTo = requestCode >= 0 ? from : null;
-            act.RequestCode = requestCode;
             lock (stack)
                 stack.Add(act);
             act.Perform(Lifecycle.Create);
@@ -459,8 +475,6 @@ namespace Android.Host
                         next.Perform(Lifecycle.Restart);
                         next.Perform(Lifecycle.Start);
                     }
-                    if (a.ResultTo == next)
-                        next.PerformResult(a.RequestCode, a.ResultCode, a.ResultData);
                     if (!next.Resumed)
                         next.Perform(Lifecycle.Resume);
                 }

@@ -41,21 +41,15 @@ namespace Android.Media
 
     public class Ringtone : Java.Lang.Object
     {
-        internal Ringtone(Uri uri)
+        public virtual void Play()
         {
-            Uri = uri;
         }
-
-        internal Uri Uri { get; }
-        public bool IsPlaying { get; private set; }
-        public virtual void Play() => IsPlaying = true;
-        public virtual void Stop() => IsPlaying = false;
     }
 
     public class RingtoneManager : Java.Lang.Object
     {
         public static Uri GetDefaultUri(RingtoneType type) => Uri.Parse("content://settings/system/" + type.ToString().ToLowerInvariant() + "_sound");
 
-        public static Ringtone GetRingtone(Context context, Uri ringtoneUri) => new Ringtone(ringtoneUri);
+        public static Ringtone GetRingtone(Context context, Uri ringtoneUri) => new Ringtone();
     }
 }

@@ -18,7 +18,8 @@ namespace Android.Net
             }
 
             public override string Scheme => text.Contains(':') ? text.Substring(0, text.IndexOf(':')) : null;
-            public override string Path => System.Uri.TryCreate(text, System.UriKind.Absolute, out var u) ? System.Uri.UnescapeDataString(u.AbsolutePath) : text;
+            public override string Path => text.StartsWith("file://") ? System.Uri.UnescapeDataString(text.Substring(7))
+                : System.Uri.TryCreate(text, System.UriKind.Absolute, out var u) ? System.Uri.UnescapeDataString(u.AbsolutePath) : text;
             public override string ToString() => text;
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for Android's android.os: Bundle, the UI thread's Looper and Handler, Process, Build, Environment, SystemClock, ParcelFileDescriptor.
+// Stand-in for Android's android.os: Bundle, the UI thread's Looper, Process, Build, Environment, SystemClock, ParcelFileDescriptor.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -157,32 +157,6 @@ namespace Android.OS
         }
     }
 
-    public class Handler : Java.Lang.Object
-    {
-        readonly Looper looper;
-
-        public Handler() : this(Looper.MyLooper() ?? Looper.MainLooper)
-        {
-        }
-
-        public Handler(Looper looper)
-        {
-            this.looper = looper;
-        }
-
-        public bool Post(Action action)
-        {
-            looper.Post(action);
-            return true;
-        }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            System.Threading.Tasks.Task.Delay(TimeSpan.FromMilliseconds(delayMillis)).ContinueWith(_ => looper.Post(action));
-            return true;
-        }
-    }
-
     public class Process : Java.Lang.Object
     {
         public static int MyPid() => System.Environment.ProcessId;
@@ -224,8 +198,6 @@ namespace Android.OS
     public static class Environment
     {
         public const string DirectoryPictures = "Pictures";
-
-        public static Java.IO.File ExternalStorageDirectory => new Java.IO.File(Device.Dir("sdcard"));
 
         public static Java.IO.File GetExternalStoragePublicDirectory(string type) => new Java.IO.File(Device.Dir("sdcard/" + type));
     }

@@ -63,7 +63,6 @@ namespace Android.Support.Design.Widget
         public event EventHandler<NavigationItemSelectedEventArgs> NavigationItemSelected;
 
         public virtual IMenu Menu => menu;
-        public int HeaderCount => headers.Count;
         public virtual View GetHeaderView(int index) => index < headers.Count ? headers[index] : null;
 
         public View InflateHeaderView(int res)
@@ -99,7 +98,6 @@ namespace Android.Support.Design.Widget
 
     public sealed class Snackbar : Java.Lang.Object
     {
-        public const int LengthIndefinite = -2;
         public const int LengthShort = -1;
         public const int LengthLong = 0;
         Action<View> action;
@@ -115,6 +113,7 @@ namespace Android.Support.Design.Widget
         public string Text { get; }
         public int Duration { get; }
         public string ActionText { get; private set; }
+        internal Context Owner => view.Context;
 
         public static Snackbar Make(View view, string text, int duration)
         {
@@ -132,12 +131,12 @@ namespace Android.Support.Design.Widget
             return this;
         }
 
-        public void Show() => Device.Snackbar = this;
+        public void Show() => Device.Shown = this;
 
         public void Dismiss()
         {
-            if (Device.Snackbar == this)
-                Device.Snackbar = null;
+            if (Device.Shown == this)
+                Device.Shown = null;
         }
 
         // The user presses the action.

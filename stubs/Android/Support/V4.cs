@@ -59,19 +59,19 @@ namespace Android.Support.V4.App
 
             public virtual Notification Build() => new Notification
             {
-                ContentTitle = n.ContentTitle, ContentText = n.ContentText, Icon = n.Icon, LargeIcon = n.LargeIcon, ContentIntent = n.ContentIntent,
-                AutoCancel = n.AutoCancel, Sound = n.Sound, Vibrate = n.Vibrate, LedARGB = n.LedARGB, ProgressMax = n.ProgressMax, Progress = n.Progress, ProgressIndeterminate = n.ProgressIndeterminate,
+                ContentTitle = n.ContentTitle, ContentText = n.ContentText, ContentIntent = n.ContentIntent, AutoCancel = n.AutoCancel,
+                ProgressMax = n.ProgressMax, Progress = n.Progress, ProgressIndeterminate = n.ProgressIndeterminate,
             };
 
             public virtual Builder SetAutoCancel(bool autoCancel) { n.AutoCancel = autoCancel; return this; }
             public virtual Builder SetContentIntent(PendingIntent intent) { n.ContentIntent = intent; return this; }
             public virtual Builder SetContentText(string text) { n.ContentText = text; return this; }
             public virtual Builder SetContentTitle(string title) { n.ContentTitle = title; return this; }
-            public virtual Builder SetLargeIcon(Bitmap icon) { n.LargeIcon = icon; return this; }
-            public virtual Builder SetLights(int argb, int onMs, int offMs) { n.LedARGB = argb; return this; }
-            public virtual Builder SetSmallIcon(int icon) { n.Icon = icon; return this; }
-            public virtual Builder SetSound(Uri sound) { n.Sound = sound; return this; }
-            public virtual Builder SetVibrate(long[] pattern) { n.Vibrate = pattern; return this; }
+            public virtual Builder SetLargeIcon(Bitmap icon) => this;
+            public virtual Builder SetLights(int argb, int onMs, int offMs) => this;
+            public virtual Builder SetSmallIcon(int icon) => this;
+            public virtual Builder SetSound(Uri sound) => this;
+            public virtual Builder SetVibrate(long[] pattern) => this;
 
             public virtual Builder SetProgress(int max, int progress, bool indeterminate)
             {
@@ -161,8 +161,6 @@ namespace Android.Support.V4.Widget
             Open = true;
             listener?.OnDrawerOpened(Drawer);
         }
-
-        public virtual void CloseDrawer(int gravity) => CloseDrawers();
 
         public virtual void CloseDrawers()
         {

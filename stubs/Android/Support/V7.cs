@@ -19,16 +19,12 @@ namespace Android.Support.V7.App
     public abstract class ActionBar : Java.Lang.Object
     {
         public bool DisplayHomeAsUp { get; private set; }
-        public bool DisplayShowTitle { get; private set; } = true;
-        public bool HomeButtonEnabled { get; private set; }
-        public int HomeAsUpIndicator { get; private set; }
-        public Drawable Background { get; private set; }
 
         public virtual void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => DisplayHomeAsUp = showHomeAsUp;
-        public virtual void SetDisplayShowTitleEnabled(bool showTitle) => DisplayShowTitle = showTitle;
-        public virtual void SetHomeButtonEnabled(bool enabled) => HomeButtonEnabled = enabled;
-        public virtual void SetHomeAsUpIndicator(int resId) => HomeAsUpIndicator = resId;
-        public virtual void SetBackgroundDrawable(Drawable d) => Background = d;
+        public virtual void SetDisplayShowTitleEnabled(bool showTitle) { }
+        public virtual void SetHomeButtonEnabled(bool enabled) { }
+        public virtual void SetHomeAsUpIndicator(int resId) { }
+        public virtual void SetBackgroundDrawable(Drawable d) { }
 
         internal sealed class ToolbarActionBar : ActionBar
         {
@@ -154,26 +150,12 @@ namespace Android.Support.V7.App
                 toolbar.NavigationAction = Toggle;
         }
 
-        public bool DrawerIndicatorEnabled { get; set; } = true;
-
         void Toggle()
         {
             if (drawer.IsDrawerOpen(Android.Support.V4.View.GravityCompat.Start))
                 drawer.CloseDrawers();
             else
                 drawer.OpenDrawer(Android.Support.V4.View.GravityCompat.Start);
-        }
-
-        public virtual void SyncState()
-        {
-        }
-
-        public virtual bool OnOptionsItemSelected(IMenuItem item)
-        {
-            if (item?.ItemId != Android.Resource.Id.Home || !DrawerIndicatorEnabled)
-                return false;
-            Toggle();
-            return true;
         }
 
         public virtual void OnDrawerClosed(global::Android.Views.View drawerView)
@@ -213,8 +195,7 @@ namespace Android.Support.V7.Widget
         public Toolbar(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         internal Action NavigationAction;
-        public int NavigationIcon { get; private set; }
-        public virtual void SetNavigationIcon(int resId) => NavigationIcon = resId;
+        public virtual void SetNavigationIcon(int resId) { }
     }
 
     [Register("android/support/v7/widget/CardView", DoNotGenerateAcw = true)]
@@ -233,7 +214,6 @@ namespace Android.Support.V7.Widget
 
     public class LinearLayoutManager : RecyclerView.LayoutManager
     {
-        public const int Horizontal = 0;
         public const int Vertical = 1;
 
         public LinearLayoutManager(Context context) : this(context, Vertical, false)
@@ -242,10 +222,7 @@ namespace Android.Support.V7.Widget
 
         public LinearLayoutManager(Context context, int orientation, bool reverseLayout)
         {
-            Orientation = orientation;
         }
-
-        public int Orientation { get; }
     }
 
     // Its rows are the adapter's ItemCount item views, created and bound on the UI thread after the current work, as on layout.
@@ -270,8 +247,6 @@ namespace Android.Support.V7.Widget
             Relayout();
         }
 
-        public Adapter GetAdapter() => adapter;
-
         public virtual void SetLayoutManager(LayoutManager layout)
         {
             this.layout = layout;
@@ -293,10 +268,8 @@ namespace Android.Support.V7.Widget
                     return;
                 for (var i = 0; i < adapter.ItemCount; i++)
                 {
-                    var type = adapter.GetItemViewType(i);
-                    var holder = adapter.OnCreateViewHolder(this, type);
+                    var holder = adapter.OnCreateViewHolder(this, adapter.GetItemViewType(i));
                     holder.AdapterPosition = i;
-                    holder.ItemViewType = type;
                     adapter.OnBindViewHolder(holder, i);
                     AddView(holder.ItemView);
                 }
@@ -311,7 +284,6 @@ namespace Android.Support.V7.Widget
             public abstract ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType);
             public abstract void OnBindViewHolder(ViewHolder holder, int position);
             public virtual int GetItemViewType(int position) => 0;
-            public void NotifyDataSetChanged() => Owner?.Relayout();
             public void NotifyItemChanged(int position) => Owner?.Relayout();
             public void NotifyItemInserted(int position) => Owner?.Relayout();
             public void NotifyItemRemoved(int position) => Owner?.Relayout();
@@ -326,8 +298,6 @@ namespace Android.Support.V7.Widget
 
             public global::Android.Views.View ItemView { get; }
             public int AdapterPosition { get; internal set; } = -1;
-            public int LayoutPosition => AdapterPosition;
-            public int ItemViewType { get; internal set; }
         }
 
         public abstract class LayoutManager : Java.Lang.Object
@@ -344,10 +314,6 @@ namespace Android.Support.V7.Widget
         public abstract class OnScrollListener : Java.Lang.Object
         {
             public virtual void OnScrolled(RecyclerView recyclerView, int dx, int dy)
-            {
-            }
-
-            public virtual void OnScrollStateChanged(RecyclerView recyclerView, int newState)
             {
             }
         }

@@ -11,10 +11,7 @@ namespace Android.Transitions
     {
         public Slide(GravityFlags slideEdge)
         {
-            SlideEdge = slideEdge;
         }
-
-        public GravityFlags SlideEdge { get; }
     }
 
     public class Explode : Transition

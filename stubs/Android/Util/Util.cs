@@ -8,7 +8,6 @@ namespace Android.Util
     public class DisplayMetrics : Java.Lang.Object
     {
         public float Density { get; set; } = 2f;
-        public float ScaledDensity { get; set; } = 2f;
         public int HeightPixels { get; set; } = 1280;
         public int WidthPixels { get; set; } = 720;
     }

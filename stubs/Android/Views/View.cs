@@ -60,7 +60,6 @@ namespace Android.Views
 
         public virtual ViewPropertyAnimator Animate() => new ViewPropertyAnimator(this);
         public virtual void StartAnimation(Animation animation) => Animation = animation;
-        public virtual void ClearAnimation() => Animation = null;
         public virtual void SetBackgroundColor(Color color)
         {
         }

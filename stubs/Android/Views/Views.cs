@@ -67,12 +67,6 @@ namespace Android.Views
             child.Parent = this;
         }
 
-        public virtual void RemoveView(View view)
-        {
-            if (children.Remove(view))
-                view.Parent = null;
-        }
-
         public virtual void RemoveAllViews()
         {
             foreach (var c in children)
@@ -85,7 +79,6 @@ namespace Android.Views
 
         public class LayoutParams : Java.Lang.Object
         {
-            public const int MatchParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
@@ -169,12 +162,7 @@ namespace Android.Views
     {
         public KeyEvent(KeyEventActions action, Keycode code)
         {
-            Action = action;
-            KeyCode = code;
         }
-
-        public KeyEventActions Action { get; }
-        public Keycode KeyCode { get; }
     }
 
     public enum KeyEventActions

@@ -38,13 +38,6 @@ namespace Android.Webkit
         public virtual void SetWebViewClient(WebViewClient client) => Client = client;
         public virtual void LoadUrl(string url) => history.Add(url);
 
-        // The user follows a link on the page: the client may take it over.
-        public void Navigate(string url)
-        {
-            if (Client == null || !Client.ShouldOverrideUrlLoading(this, url))
-                history.Add(url);
-        }
-
         public virtual bool CanGoBack() => history.Count > 1;
 
         public virtual void GoBack()

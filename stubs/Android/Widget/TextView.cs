@@ -51,12 +51,10 @@ namespace Android.Widget
             {
                 Handled = handled;
                 ActionId = actionId;
-                Event = e;
             }
 
             public bool Handled { get; set; }
             public ImeAction ActionId { get; }
-            public KeyEvent Event { get; }
         }
     }
 

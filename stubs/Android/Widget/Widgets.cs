@@ -246,8 +246,7 @@ namespace Android.Widget
             => new ArrayAdapter(context, textViewResId, context.Resources.GetStringArray(textArrayResId));
 
         public int Count => items.Count;
-        public int DropDownViewResource { get; private set; }
-        public virtual void SetDropDownViewResource(int resource) => DropDownViewResource = resource;
+        public virtual void SetDropDownViewResource(int resource) { }
 
         public Java.Lang.Object GetItem(int position)
             => items[position] as Java.Lang.Object ?? new Java.Lang.String(items[position]?.ToString());

@@ -70,14 +70,12 @@ namespace Android.Content.Res
                 var root = XDocument.Load(manifest).Root;
                 PackageName = (string)root.Attribute("package");
                 VersionName = (string)root.Attribute(android + "versionName");
-                VersionCode = (int?)root.Attribute(android + "versionCode") ?? 1;
             }
             PackageName ??= Device.ResourceClass?.Assembly.GetName().Name.ToLowerInvariant() ?? "app";
         }
 
         internal string PackageName { get; }
         internal string VersionName { get; }
-        internal int VersionCode { get; }
 
         public virtual DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics();
 

@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android's java.io.File, java.util.Locale and java.net (a path, the device locale).
 using System.Globalization;
-using System.IO;
 
 namespace Java.IO
 {
@@ -11,21 +10,8 @@ namespace Java.IO
             Path = pathname;
         }
 
-        public File(File parent, string child) : this(System.IO.Path.Combine(parent.Path, child))
-        {
-        }
-
         public string Path { get; }
         public string AbsolutePath => System.IO.Path.GetFullPath(Path);
-        public string Name => System.IO.Path.GetFileName(Path);
-        public bool Exists() => System.IO.File.Exists(Path) || Directory.Exists(Path);
-        public bool Mkdirs() => !Exists() && Directory.CreateDirectory(Path).Exists;
-        public bool Delete()
-        {
-            var had = System.IO.File.Exists(Path);
-            System.IO.File.Delete(Path);
-            return had;
-        }
 
         public override string ToString() => Path;
     }

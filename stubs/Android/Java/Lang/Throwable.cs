@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's java.lang Throwable, Exception, RuntimeException, Integer and JavaSystem.
+// Stand-in for Mono.Android's java.lang Throwable, Exception, RuntimeException and Integer.
 using System;
 using Android.Runtime;
 
@@ -44,10 +44,5 @@ namespace Java.Lang
     public sealed class Integer : Object
     {
         public static string ToHexString(int i) => i.ToString("x");
-    }
-
-    public static class JavaSystem
-    {
-        public static long CurrentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
     }
 }
