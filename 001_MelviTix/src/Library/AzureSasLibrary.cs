@@ -90,7 +90,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(Fusillade.NetCache.UserInitiated))
                 {
                     // The request URL is {host}api/{container}/{encoded filename}.
-                    var durl = new Uri(string.Format("{0}api/" + container + "/" + file, "https://resources.example/"));
+                    var durl = new Uri(string.Format("{0}api/" + container + "/" + file, Constants.ResourcesServer));
 
                     var json = await client.GetStringAsync(durl);
                     return JsonConvert.DeserializeObject<BlobCache>(json);

@@ -125,7 +125,7 @@ namespace MelviTix.Library
                     {
                         return null;
                     }
-                    var uri = new Uri(string.Format("{0}token", "https://authserver.example/"));
+                    var uri = new Uri(string.Format("{0}token", Constants.AuthServer));
                     //content
                     var content = new StringContent(
                         $"grant_type=password&username={Uri.EscapeDataString(username ?? string.Empty)}&password={Uri.EscapeDataString(password ?? string.Empty)}",
@@ -162,7 +162,7 @@ namespace MelviTix.Library
                     request.Provider = provider;
                     request.UserName = username;
                     request.ExternalAccessToken = externalaccesstoken;
-                    var uri = new Uri(string.Format("{0}api/account/ObtainLocalAccessToken", "https://authserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/account/ObtainLocalAccessToken", Constants.AuthServer));
                     var content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8,
                         "application/json");
                     var response = await client.PostAsync(uri, content);

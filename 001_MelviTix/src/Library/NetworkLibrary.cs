@@ -344,8 +344,8 @@ namespace MelviTix.Library
         {
             try
             {
-                var apihost = new Uri("https://authserver.example/").Host;
-                var reshost = new Uri("https://resourceserver.example/").Host;                
+                var apihost = new Uri(Constants.AuthServer).Host;
+                var reshost = new Uri(Constants.ResourceServer).Host;                
                 var auth = await CrossConnectivity.Current.IsRemoteReachable(apihost, 80, 5000).ConfigureAwait(false);
                 var res = await CrossConnectivity.Current.IsRemoteReachable(reshost, 80, 5000).ConfigureAwait(false);
                 if (auth && res)

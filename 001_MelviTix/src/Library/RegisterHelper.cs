@@ -112,7 +112,7 @@ namespace MelviTix.Library
                 {
                     return null;
                 }
-                var uri = new Uri(string.Format("{0}api/Account/Register", "https://authserver.example/"));
+                var uri = new Uri(string.Format("{0}api/Account/Register", Constants.AuthServer));
                 var content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8,
                     "application/json");
                 var response = await client.PostAsync(uri, content);
@@ -145,7 +145,7 @@ namespace MelviTix.Library
                     request.UserName = username;
                     request.Provider = provider;
                     request.ExternalAccessToken = accesstoken;
-                    var uri = new Uri(string.Format("{0}api/account/RegisterExternal", "https://authserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/account/RegisterExternal", Constants.AuthServer));
                     //content
                     var content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8,
                         "application/json");

@@ -27,7 +27,7 @@ namespace MelviTix.Library
             using (var client = new HttpClient(NetCache.Background))
             {
 
-                    var uri = new Uri(string.Format("{0}api/mobile/checkmobile", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/mobile/checkmobile", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(mobileconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -54,7 +54,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(NetCache.Background))
                 {
 
-                    var uri = new Uri(string.Format("{0}api/MelviTixid/checkid", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/MelviTixid/checkid", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(melviTixidconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -85,7 +85,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(NetCache.Background))
                 {
 
-                    var uri = new Uri(string.Format("{0}api/email/create", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/email/create", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(emailconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -115,7 +115,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(NetCache.Background))
                 {
 
-                    var uri = new Uri(string.Format("{0}api/mobile/create", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/mobile/create", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(mobileconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -145,7 +145,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(NetCache.UserInitiated))
                 {
 
-                    var uri = new Uri(string.Format("{0}api/reset/send", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/reset/send", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(mobileconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -175,7 +175,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(NetCache.UserInitiated))
                 {
 
-                    var uri = new Uri(string.Format("{0}api/email/checkconfirm", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/email/checkconfirm", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(emailconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -205,7 +205,7 @@ namespace MelviTix.Library
                 using (var client = new HttpClient(NetCache.Background))
                 {
 
-                    var uri = new Uri(string.Format("{0}api/email/checkemail", "https://resourceserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/email/checkemail", Constants.ResourceServer));
                     var json = JsonConvert.SerializeObject(emailconfirm);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -242,7 +242,7 @@ namespace MelviTix.Library
                     requestmodel.ApplicationId = MelviTixHelpers.GetHashKey();
                     requestmodel.UserName = username;
 
-                    var uri = new Uri(string.Format("{0}api/account/forgotpassword", "https://authserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/account/forgotpassword", Constants.AuthServer));
                     var json = JsonConvert.SerializeObject(requestmodel);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 
@@ -281,7 +281,7 @@ namespace MelviTix.Library
                     requestmodel.Token = token;
                     requestmodel.Password = newpassword;
 
-                    var uri = new Uri(string.Format("{0}api/account/resetpassword", "https://authserver.example/"));
+                    var uri = new Uri(string.Format("{0}api/account/resetpassword", Constants.AuthServer));
                     var json = JsonConvert.SerializeObject(requestmodel);
                     var content = new StringContent(json, Encoding.UTF8, "application/json");
 

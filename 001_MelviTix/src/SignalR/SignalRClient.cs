@@ -51,6 +51,22 @@ namespace MelviTix.SignalR
             Instance = new SignalRClient();
         }
 
+        SignalRClient()
+        {
+            HubConnection = new HubConnection(Constants.HubServer);
+            Proxy = HubConnection.CreateHubProxy("MelviTixHub");
+            HubConnection.StateChanged += _hubConnection_StateChanged;
+            HubConnection.Closed += _hubConnection_Closed;
+            HubConnection.ConnectionSlow += _hubConnection_ConnectionSlow;
+            HubConnection.Error += _hubConnection_Error;
+            HubConnection.Reconnecting += _hubConnection_Reconnecting;
+            HubConnection.Reconnected += _hubConnection_Reconnected;
+            HubConnection.Received += _hubConnection_Received;
+            Proxy.On<User>("UpdateUser", UpdateUserCallback);
+            Proxy.On<List<RentalItem>>("RentalItemList", RentalItemListCallback);
+            Proxy.On<List<Contact>>("ContactList", ContactListCallback);
+        }
+
         /// <summary>
         /// Starts the hub connection; on an Unauthorized HTTP failure it signs in again once
         /// through the stored social login and retries the start. Whatever the outcome, the
@@ -226,9 +242,10 @@ namespace MelviTix.SignalR
                 {
                     new Thread(async () =>
                     {
-                        // Only a fully disconnected hub is restarted; Connecting or Reconnecting
-                        // states are left to finish.
-                        if (MyApplication.Hubclient.State == ConnectionState.Disconnected)
+                        // Only a fully disconnected hub is restarted, a second later so a failing
+                        // start does not retry at once; Connecting or Reconnecting states are left to finish.
+                        Thread.Sleep(1000);
+                        if (Instance.State == ConnectionState.Disconnected)
                         {
                             MyApplication.Hubclient = SignalRClient.Instance;
                             await MyApplication.Hubclient.Connect().ConfigureAwait(false);

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Timers;
+using MelviTix.DAL;
+using MelviTix.Library;
+using MelviTix.Models;
+using Microsoft.AspNet.SignalR.Client;
+
+namespace MelviTix.Helpers
+{
+    /// <summary>
+    /// Calls the hub through MyApplication.Proxy and stores what comes back locally. Without a
+    /// connected hub a call does nothing and gives null; the local rows stay as saved.
+    /// </summary>
+    public static class SignalRHelper
+    {
+        public static Timer SendTimer;
+
+        static async Task<T> Invoke<T>(string method, params object[] args)
+        {
+            if (!NetworkLibrary.CheckProxy() || MyApplication.Hubclient.State != ConnectionState.Connected)
+                return default(T);
+            return await MyApplication.Proxy.Invoke<T>(method, args).ConfigureAwait(false);
+        }
+
+        public static Task UpdateUserDetails() => Invoke<object>("UpdateUserDetails", UserRepository.GetUser(MyApplication.UserName));
+
+        public static Task AddContact(Contact contact) => Invoke<object>("AddContact", contact);
+
+        public static Task AddRentalItem(RentalItem rentalItem) => Invoke<object>("AddRentalItem", rentalItem);
+
+        public static Task<object> SendFeedback(RegisterModel feedback) => Invoke<object>("SendFeedback", feedback);
+
+        public static async Task GetUser()
+        {
+            var user = await Invoke<User>("GetUser").ConfigureAwait(false);
+            if (user == null) return;
+            UserRepository.SaveUser(user);
+            LoginLibrary.RestoreUser(user);
+        }
+
+        public static async Task GetContactList()
+        {
+            var list = await Invoke<List<Contact>>("GetContactList").ConfigureAwait(false);
+            if (list == null) return;
+            list.ForEach(ContactRepository.SaveContact);
+            EventHelper.TriggerDataUpdate("DataUpdate");
+        }
+
+        public static async Task GetRentalItemList()
+        {
+            var list = await Invoke<List<RentalItem>>("GetRentalItemList").ConfigureAwait(false);
+            if (list == null) return;
+            list.ForEach(RentalItemRepository.SaveRentalItem);
+            EventHelper.TriggerDataUpdate("DataUpdate");
+        }
+    }
+}
