@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using MelviTix.Models;
+using SQLite;
+
+namespace MelviTix.DAL
+{
+    /// <summary>
+    /// The app's local SQLite store, one connection in the device's databases folder.
+    /// </summary>
+    internal static class Database
+    {
+        static readonly Lazy<SQLiteConnection> Store = new Lazy<SQLiteConnection>(Open);
+
+        public static SQLiteConnection Connection => Store.Value;
+
+        static SQLiteConnection Open()
+        {
+            var dir = Environment.GetEnvironmentVariable("MELVITIX_DEVICE_DIR");
+            if (string.IsNullOrEmpty(dir))
+            {
+                dir = Path.Combine(Path.GetTempPath(), "MelviTix");
+            }
+            var path = Path.Combine(dir, "databases", "MelviTix.db3");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            // Dates as round-trip strings keep their Kind (UTC stamps, local rental dates).
+            var db = new SQLiteConnection(new SQLiteConnectionString(path,
+                SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex, false,
+                dateTimeStringFormat: "o"));
+            db.CreateTable<RentalItem>();
+            db.CreateTable<Contact>();
+            db.CreateTable<User>();
+            db.CreateTable<BlobCache>();
+            return db;
+        }
+    }
+}
