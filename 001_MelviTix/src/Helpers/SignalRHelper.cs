@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Timers;
 using MelviTix.DAL;
@@ -9,8 +10,9 @@ using Microsoft.AspNet.SignalR.Client;
 namespace MelviTix.Helpers
 {
     /// <summary>
-    /// Calls the hub through MyApplication.Proxy and stores what comes back locally. Without a
-    /// connected hub a call does nothing and gives null; the local rows stay as saved.
+    /// Calls the hub through MyApplication.Proxy and stores what comes back locally, where it is
+    /// newer than the local row (which keeps its Notified). Without a connected hub a call does
+    /// nothing and gives null.
     /// </summary>
     public static class SignalRHelper
     {
@@ -43,7 +45,8 @@ namespace MelviTix.Helpers
         {
             var list = await Invoke<List<Contact>>("GetContactList").ConfigureAwait(false);
             if (list == null) return;
-            list.ForEach(ContactRepository.SaveContact);
+            foreach (var contact in list.Where(c => !(ContactRepository.GetContact(c.ContactId)?.LastUpdated >= c.LastUpdated)))
+                ContactRepository.SaveContact(contact);
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
 
@@ -51,7 +54,8 @@ namespace MelviTix.Helpers
         {
             var list = await Invoke<List<RentalItem>>("GetRentalItemList").ConfigureAwait(false);
             if (list == null) return;
-            list.ForEach(RentalItemRepository.SaveRentalItem);
+            foreach (var item in list.Where(r => !(RentalItemRepository.GetRentalItem(r.RentalItemId)?.LastUpdated >= r.LastUpdated)))
+                RentalItemRepository.SaveRentalItem(item);
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
     }
