@@ -47,6 +47,8 @@ namespace Java.Lang
         {
         }
 
+        public static implicit operator Object(string value) => value == null ? null : new String(value);
+
         public override string ToString() => JNIEnv.JavaToString(handle) ?? base.ToString();
     }
 }

@@ -31,7 +31,16 @@ namespace Java.Lang
         {
         }
 
-        public string Name => JNIEnv.GetClassName(Handle);
+        Class(Type type)
+        {
+            ManagedType = type;
+        }
+
+        internal Type ManagedType { get; }
+
+        public string Name => ManagedType?.FullName ?? JNIEnv.GetClassName(Handle);
+
+        public static Class FromType(Type type) => new Class(type);
     }
 }
 
