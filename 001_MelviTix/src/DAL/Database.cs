@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Android.App;
 using MelviTix.Models;
 using SQLite;
 
@@ -16,12 +17,7 @@ namespace MelviTix.DAL
 
         static SQLiteConnection Open()
         {
-            var dir = Environment.GetEnvironmentVariable("MELVITIX_DEVICE_DIR");
-            if (string.IsNullOrEmpty(dir))
-            {
-                dir = Path.Combine(Path.GetTempPath(), "MelviTix");
-            }
-            var path = Path.Combine(dir, "databases", "MelviTix.db3");
+            var path = Application.Context.GetDatabasePath("MelviTix.db3").AbsolutePath;
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             // Dates as round-trip strings keep their Kind (UTC stamps, local rental dates).
             var db = new SQLiteConnection(new SQLiteConnectionString(path,
