@@ -86,7 +86,6 @@ namespace Android.Support.V4.App
     public sealed class TaskStackBuilder : Java.Lang.Object
     {
         readonly List<Intent> intents = new List<Intent>();
-        bool parents;
 
         TaskStackBuilder()
         {
@@ -94,21 +93,17 @@ namespace Android.Support.V4.App
 
         public static TaskStackBuilder Create(Context context) => new TaskStackBuilder();
 
-        // The parents (ActivityAttribute.ParentActivity) of the activity whose intent is added next.
+        // The activity's parents (ActivityAttribute.ParentActivity), the outermost first.
         public TaskStackBuilder AddParentStack(Java.Lang.Class sourceActivityClass)
         {
-            parents = true;
+            var at = intents.Count;
+            for (var t = sourceActivityClass.ManagedType?.GetCustomAttribute<ActivityAttribute>()?.ParentActivity; t != null; t = t.GetCustomAttribute<ActivityAttribute>()?.ParentActivity)
+                intents.Insert(at, new Intent(null, t));
             return this;
         }
 
         public TaskStackBuilder AddNextIntent(Intent nextIntent)
         {
-            if (parents)
-            {
-                parents = false;
-                for (var t = nextIntent.ComponentType?.GetCustomAttribute<ActivityAttribute>()?.ParentActivity; t != null; t = t.GetCustomAttribute<ActivityAttribute>()?.ParentActivity)
-                    intents.Insert(0, new Intent(null, t));
-            }
             intents.Add(nextIntent);
             return this;
         }
