@@ -239,7 +239,7 @@ namespace Android.Host
 
         public static void PressNotification(int id) => Run(() =>
         {
-            var n = Notifications[id];
+            var n = Notifications.TryGetValue(id, out var shown) ? shown : throw new InvalidOperationException($"No notification {id} is shown");
             if (n.AutoCancel)
                 NotificationManager.Instance.Cancel(id);
             n.ContentIntent?.Send();
