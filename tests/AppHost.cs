@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Android.Host;
+using Android.Views;
+using Android.Widget;
+using Xunit;
+
+namespace MelviTix.Tests
+{
+    // The app's tests share one app and one server, as the launcher runs them: never in parallel.
+    [CollectionDefinition("app", DisableParallelization = true)]
+    public class AppCollection
+    {
+    }
+
+    // Runs the app on the Android stand-in's host against stubs/Server, both in this process: the server on a free port,
+    // MELVITIX_SERVER pointing at it, the device's storage in a folder of this run.
+    public static class AppHost
+    {
+        public static string Server { get; private set; }
+
+        static readonly Assembly app = typeof(MyApplication).Assembly;
+        static bool started;
+
+        [ModuleInitializer]
+        internal static void Init()
+        {
+            Environment.SetEnvironmentVariable("MELVITIX_DEVICE_DIR", Path.Combine(Path.GetTempPath(), "melvitix-tests-" + Environment.ProcessId));
+            var server = global::Server.AppServer.Create("http://127.0.0.1:0");
+            server.StartAsync().GetAwaiter().GetResult();
+            Server = server.Urls.First() + "/";
+            Environment.SetEnvironmentVariable("MELVITIX_SERVER", Server);
+        }
+
+        // The first start on a new device: no saved settings, an empty database.
+        public static void FreshStart()
+        {
+            Directory.CreateDirectory(Device.Folder);
+            foreach (var dir in Directory.GetDirectories(Device.Folder).Where(d => Path.GetFileName(d) != "databases"))
+                Directory.Delete(dir, true);
+            if (started)
+            {
+                var db = (SQLite.SQLiteConnection)app.GetType("MelviTix.DAL.Database").GetProperty("Connection").GetValue(null);
+                db.DeleteAll<Models.RentalItem>();
+                db.DeleteAll<Models.Contact>();
+                db.DeleteAll<Models.User>();
+                db.DeleteAll<Models.BlobCache>();
+            }
+            Restart();
+        }
+
+        // A new start of the app process on the same device.
+        public static void Restart()
+        {
+            Device.Start(app);
+            started = true;
+        }
+
+        public static View View(string id) => Device.Find(Device.Id(id));
+        public static T View<T>(string id) where T : View => (T)View(id);
+        public static void Type(string id, string text) => Device.TypeText(View<TextView>(id), text);
+        public static void Click(string id) => Device.Click(View(id));
+        public static string Screen => Device.Run(() => Device.Current?.GetType().Name);
+
+        public static void WaitFor(Func<bool> condition, string what)
+            => Assert.True(Device.WaitFor(condition), "timed out waiting for " + what);
+
+        public static void WaitForScreen(string activity) => WaitFor(() => Screen == activity, activity + " (on " + Screen + ")");
+
+        // A user with a password account on the server, made as registration step 2 makes it.
+        public static string RegisterUser(string password = "secret12")
+        {
+            var name = "user" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var body = $"{{\"UserName\":\"{name}\",\"Password\":\"{password}\",\"ConfirmPassword\":\"{password}\",\"Email\":\"{name}@example.com\"}}";
+            using var http = new HttpClient();
+            http.PostAsync(Server + "api/Account/Register", new StringContent(body, Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+            return name;
+        }
+    }
+}
