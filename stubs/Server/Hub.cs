@@ -16,7 +16,7 @@ namespace Server
 {
     static class Hub
     {
-        class Connection { public readonly Channel<JToken> Queue = Channel.CreateUnbounded<JToken>(); public int Cursor; }
+        class Connection { public readonly Channel<JToken> Queue = Channel.CreateUnbounded<JToken>(); public int Cursor; public string User; }
 
         class UserData
         {
@@ -78,6 +78,7 @@ namespace Server
                     return Results.Ok();
                 }
                 var conn = connections.GetOrAdd(token, _ => new Connection());
+                conn.User = user;
                 switch (action)
                 {
                     case "connect":
@@ -102,25 +103,33 @@ namespace Server
                         return AppServer.Json(new { C = Interlocked.Increment(ref conn.Cursor).ToString(), M = messages });
                     case "send":
                         var data = Parse((await AppServer.Form(c.Request))["data"]);
-                        return AppServer.Json(Invoke(conn, users.GetOrAdd(user, _ => new UserData()), user, data));
+                        var mine = connections.Values.Where(x => string.Equals(x.User, user, StringComparison.OrdinalIgnoreCase)).ToList();
+                        return AppServer.Json(Invoke(conn, mine, users.GetOrAdd(user, _ => new UserData()), user, data));
                 }
                 return Results.NotFound();
             });
         }
 
-        // Runs a hub method; list answers are returned and also pushed to the caller's client method.
-        static object Invoke(Connection conn, UserData d, string user, JObject call)
+        // Runs a hub method; list answers are returned and also pushed to the caller's client method; a change is pushed to
+        // every connection of the user (the user's devices).
+        static object Invoke(Connection conn, List<Connection> mine, UserData d, string user, JObject call)
         {
             var id = (string)call["I"];
             var arg = (call["A"] as JArray)?.FirstOrDefault() as JObject;
-            void Push(string method, JToken value) =>
-                conn.Queue.Writer.TryWrite(new JObject { ["H"] = call["H"], ["M"] = method, ["A"] = new JArray(value) });
+            void Push(string method, JToken value, List<Connection> to = null)
+            {
+                foreach (var c in to ?? new List<Connection> { conn })
+                    c.Queue.Writer.TryWrite(new JObject { ["H"] = call["H"], ["M"] = method, ["A"] = new JArray(value) });
+            }
             JToken result;
             switch (((string)call["M"])?.ToLowerInvariant())
             {
                 case "updateuserdetails":
                     if (arg != null)
+                    {
                         lock (d) d.Profile = arg;
+                        Push("UpdateUser", arg, mine);
+                    }
                     result = arg != null;
                     break;
                 case "getuser":
@@ -137,9 +146,13 @@ namespace Server
                     break;
                 case "addcontact":
                     result = d.Upsert(d.Contacts, arg, "ContactId");
+                    if ((bool)result)
+                        lock (d) Push("ContactList", new JArray(d.Contacts), mine);
                     break;
                 case "addrentalitem":
                     result = d.Upsert(d.RentalItems, arg, "RentalItemId");
+                    if ((bool)result)
+                        lock (d) Push("RentalItemList", new JArray(d.RentalItems), mine);
                     break;
                 case "sendfeedback":
                     Console.WriteLine($"Feedback from {arg?["Email"]}: {arg?["ShareUrl"]}");

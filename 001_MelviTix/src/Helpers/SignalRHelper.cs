@@ -33,26 +33,30 @@ namespace MelviTix.Helpers
 
         public static Task<object> SendFeedback(RegisterModel feedback) => Invoke<object>("SendFeedback", feedback);
 
-        public static async Task GetUser()
+        public static async Task GetUser() => SaveUser(await Invoke<User>("GetUser").ConfigureAwait(false));
+
+        public static async Task GetContactList() => SaveContacts(await Invoke<List<Contact>>("GetContactList").ConfigureAwait(false));
+
+        public static async Task GetRentalItemList() => SaveRentalItems(await Invoke<List<RentalItem>>("GetRentalItemList").ConfigureAwait(false));
+
+        // What the hub gives, as an answer or a push (SignalRClient's OnUpdateUser, OnContactList, OnRentalItemList).
+        public static void SaveUser(User user)
         {
-            var user = await Invoke<User>("GetUser").ConfigureAwait(false);
             if (user == null) return;
             UserRepository.SaveUser(user);
             LoginLibrary.RestoreUser(user);
         }
 
-        public static async Task GetContactList()
+        public static void SaveContacts(List<Contact> list)
         {
-            var list = await Invoke<List<Contact>>("GetContactList").ConfigureAwait(false);
             if (list == null) return;
             foreach (var contact in list.Where(c => !(ContactRepository.GetContact(c.ContactId)?.LastUpdated >= c.LastUpdated)))
                 ContactRepository.SaveContact(contact);
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
 
-        public static async Task GetRentalItemList()
+        public static void SaveRentalItems(List<RentalItem> list)
         {
-            var list = await Invoke<List<RentalItem>>("GetRentalItemList").ConfigureAwait(false);
             if (list == null) return;
             foreach (var item in list.Where(r => !(RentalItemRepository.GetRentalItem(r.RentalItemId)?.LastUpdated >= r.LastUpdated)))
                 RentalItemRepository.SaveRentalItem(item);

@@ -65,6 +65,9 @@ namespace MelviTix.SignalR
             Proxy.On<User>("UpdateUser", UpdateUserCallback);
             Proxy.On<List<RentalItem>>("RentalItemList", RentalItemListCallback);
             Proxy.On<List<Contact>>("ContactList", ContactListCallback);
+            OnUpdateUser += (s, user) => SignalRHelper.SaveUser(user);
+            OnRentalItemList += (s, list) => SignalRHelper.SaveRentalItems(list);
+            OnContactList += (s, list) => SignalRHelper.SaveContacts(list);
         }
 
         /// <summary>
