@@ -17,7 +17,7 @@ using RecyclerView = Android.Support.V7.Widget.RecyclerView;
 static class Program
 {
     const string Help = "actions: type ID TEXT | click ID | longclick ID | check ID | select ID POS | row ID POS | longrow ID POS | menu ID | done ID | back"
-        + " | dialog positive|negative|neutral|POS | snackbar | notification N | answer FILE | answer LAT LNG | date Y M D | wait SECONDS | quit";
+        + " | dialog positive|negative|neutral|POS | snackbar | notification N | answer FILE | answer LAT LNG | date Y M D | network on|off | wait SECONDS | quit";
 
     static int toastsShown;
 
@@ -81,6 +81,10 @@ static class Program
                 var d = string.Join(' ', a.Skip(1)).Split(' ').Select(int.Parse).ToArray();
                 Device.Date(d[0], d[1], d[2]);
                 break;
+            case "network":
+                Plugin.Connectivity.ConnectivityImplementation.Connected = a[1] == "on";
+                Device.SendBroadcast(new Intent(Android.Net.ConnectivityManager.ConnectivityAction).PutExtra(Android.Net.ConnectivityManager.ExtraNoConnectivity, a[1] != "on"));
+                break;
             case "wait": Thread.Sleep(TimeSpan.FromSeconds(double.Parse(a[1], CultureInfo.InvariantCulture))); break;
             default: throw new ArgumentException("unknown action: " + a[0] + "\n" + Help);
         }
@@ -135,6 +139,7 @@ static class Program
             _ => "",
         };
         var state = (v as CompoundButton)?.Checked == true ? " checked" : "";
-        return $"{v.GetType().Name} {text}{state}{(v.Enabled ? "" : " disabled")}{(v.IsShown ? "" : " hidden")}".TrimEnd();
+        var background = v.Background is Android.Graphics.Drawables.ColorDrawable c ? " background " + c.Color : "";
+        return $"{v.GetType().Name} {text}{state}{background}{(v.Enabled ? "" : " disabled")}{(v.IsShown ? "" : " hidden")}".TrimEnd();
     }
 }

@@ -24,8 +24,23 @@ namespace Plugin.Connectivity
 
     public class ConnectivityImplementation : IConnectivity
     {
-        // This machine's network state; a test (or the host's connectivity broadcast) turns it off and on.
-        public static volatile bool Connected = true;
+        static volatile bool connected = true;
+        static CancellationTokenSource online = new CancellationTokenSource();
+
+        // This machine's network state; a test (or the host's connectivity broadcast) turns it off and on. Turned off, it breaks
+        // the requests under way (NativeMessageHandler).
+        public static bool Connected
+        {
+            get => connected;
+            set
+            {
+                connected = value;
+                if (!value)
+                    Interlocked.Exchange(ref online, new CancellationTokenSource()).Cancel();
+            }
+        }
+
+        internal static CancellationToken Online => online.Token;
 
         public bool IsConnected => Connected;
 

@@ -2,6 +2,7 @@
 using System;
 using Android.Content;
 using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using Android.Views.Animations;
@@ -60,9 +61,9 @@ namespace Android.Views
 
         public virtual ViewPropertyAnimator Animate() => new ViewPropertyAnimator(this);
         public virtual void StartAnimation(Animation animation) => Animation = animation;
-        public virtual void SetBackgroundColor(Color color)
-        {
-        }
+        public virtual Drawable Background { get; set; }
+
+        public virtual void SetBackgroundColor(Color color) => Background = new ColorDrawable(color);
 
         public virtual void BuildDrawingCache()
         {
