@@ -1,0 +1,193 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using Android.Content;
+using Android.Host;
+using Android.Net;
+using Android.Widget;
+using MelviTix.DAL;
+using MelviTix.Helpers;
+using Microsoft.AspNet.SignalR.Client;
+using Newtonsoft.Json.Linq;
+using Plugin.Connectivity;
+using Xunit;
+using static MelviTix.Tests.AppHost;
+using RecyclerView = Android.Support.V7.Widget.RecyclerView;
+
+namespace MelviTix.Tests
+{
+    // Another device of the same user: it signs in at the server and uses the hub as the app does.
+    sealed class OtherDevice : IDisposable
+    {
+        readonly HubConnection hub = new HubConnection(AppHost.Server);
+        readonly IHubProxy proxy;
+        public readonly string User;
+        public int UserPushes;
+
+        public OtherDevice(string user)
+        {
+            User = user;
+            using var http = new HttpClient();
+            var body = http.PostAsync(AppHost.Server + "token", new StringContent("grant_type=password&username=" + user + "&password=secret12")).Result;
+            hub.CookieContainer = new CookieContainer();
+            hub.CookieContainer.Add(new System.Uri(AppHost.Server), new Cookie("BearerToken", (string)JObject.Parse(body.Content.ReadAsStringAsync().Result)["access_token"]));
+            proxy = hub.CreateHubProxy("MelviTixHub");
+            proxy.On<JObject>("UpdateUser", _ => Interlocked.Increment(ref UserPushes));
+            hub.Start().Wait();
+        }
+
+        public void Put(string method, object value) => proxy.Invoke(method, value).Wait();
+        public JArray Get(string method) => proxy.Invoke<JArray>(method).Result;
+        public JToken Find(string method, string key, string id) => Get(method).FirstOrDefault(x => (string)x[key] == id);
+
+        public object Contact(string id, string name, string mobile = null, string gender = null)
+            => new { ContactId = id, UserName = User, FullName = name, Mobile = mobile, Gender = gender, LastUpdated = DateTime.UtcNow };
+
+        public object Item(string id, string contactId, string type, DateTime end, int notifyDays = 3)
+            => new { RentalItemId = id, UserName = User, ContactId = contactId, RentalType = type, City = "Riyadh", StartDate = end.AddDays(-10), EndDate = end, NotifyDays = notifyDays, LastUpdated = DateTime.UtcNow };
+
+        public void Dispose() => hub.Stop();
+    }
+
+    static class Session
+    {
+        // Signs in on a new device as a user does, with "stay signed in" on or off.
+        public static void SignIn(string user, bool stay = false)
+        {
+            FreshStart();
+            WaitForScreen("WelcomeActivity");
+            if (stay)
+                Click("SaveDataSwitch");
+            Type("UsernameText", user);
+            Type("PasswordText", "secret12");
+            Click("LoginButton");
+            WaitForScreen("MainActivity");
+        }
+
+        // A new app process on the same device (a new process starts with RestoreUser off).
+        public static void NewProcess()
+        {
+            MyApplication.RestoreUser = false;
+            Restart();
+        }
+
+        // The rows of a list as the launcher prints them.
+        public static string[] Rows(string list) => Device.Run(() =>
+        {
+            var r = View<RecyclerView>(list);
+            return r == null ? new string[0] : Enumerable.Range(0, r.ChildCount)
+                .Select(i => string.Join(" | ", Device.Tree(r.GetChildAt(i)).OfType<TextView>().Where(t => t.IsShown && !string.IsNullOrEmpty(t.Text)).Select(t => t.Text))).ToArray();
+        });
+
+        public static void WaitForRows(string list, params string[] rows)
+            => WaitFor(() => Rows(list).SequenceEqual(rows), string.Join(", ", rows) + " (shows " + string.Join(", ", Rows(list)) + ")");
+
+        public static void Select(string id, int position) => Device.Select(View<Spinner>(id), position);
+    }
+
+    [Collection("app")]
+    public class SyncTests
+    {
+        static readonly DateTime Due = new DateTime(2019, 3, 20);
+
+        // Job 4: a signed-in (restored) user pulls user, contacts and items; the first run after registration pushes the user
+        // (once); a saved session pushes the user.
+        [Fact]
+        public void SyncPullsForARestoredUserAndPushesTheUserOtherwise()
+        {
+            var user = RegisterUser();
+            using var other = new OtherDevice(user);
+            other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
+            other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
+            other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
+            WaitFor(() => other.UserPushes == 1, "the other device's own profile");
+
+            Session.SignIn(user, stay: true);
+            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
+            Assert.Equal("Anna", UserRepository.GetUser(user).NickName);
+            WaitFor(() => Device.Notifications.Any(), "the reminders after the pull");
+            Assert.Equal(1, other.UserPushes);
+
+            SharedPrefsHelper.SaveBoolsharedpref("FirstRun", true);
+            Session.NewProcess();
+            WaitFor(() => !SharedPrefsHelper.GetBoolsharedpref("FirstRun"), "the first run done");
+            Assert.Equal(2, other.UserPushes);
+
+            Session.NewProcess();
+            WaitFor(() => other.UserPushes == 3, "the user pushed on a new start");
+        }
+
+        // Job 5: the network goes away (the hub's requests break) and comes back: the app catches up with what changed meanwhile.
+        [Fact]
+        public void AfterTheNetworkComesBackTheAppCatchesUp()
+        {
+            var user = RegisterUser();
+            Session.SignIn(user);
+            using var other = new OtherDevice(user);
+            Network(false);
+            try
+            {
+                other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
+                other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
+                Assert.False(Device.WaitFor(() => Session.Rows("rentalitemrecyclerView").Any(), 1000));
+            }
+            finally
+            {
+                Network(true);
+            }
+            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
+        }
+
+        static void Network(bool on)
+        {
+            ConnectivityImplementation.Connected = on;
+            Device.SendBroadcast(new Intent(ConnectivityManager.ConnectivityAction).PutExtra(ConnectivityManager.ExtraNoConnectivity, !on));
+        }
+
+        // Job 6: what another device changes reaches the app by the server's push (contacts, items, the user).
+        [Fact]
+        public void ServerPushesReachTheApp()
+        {
+            var user = RegisterUser();
+            Session.SignIn(user);
+            Assert.True(View("norentalitemheaderview").IsShown);
+            using var other = new OtherDevice(user);
+            other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
+            other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
+            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
+            other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
+            WaitFor(() => UserRepository.GetUser(user)?.NickName == "Anna", "the pushed profile");
+        }
+
+        // Job 7: an item within its notify days raises one reminder (not again on the alarm or the next sync); tapping it opens the item.
+        [Fact]
+        public void ADueItemRaisesOneReminderThatOpensTheItem()
+        {
+            var user = RegisterUser();
+            using (var other = new OtherDevice(user))
+            {
+                other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
+                other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
+                other.Put("AddRentalItem", other.Item("r2", "c1", "House", DateTime.Today.AddDays(30)));
+            }
+            Session.SignIn(user, stay: true);
+            WaitFor(() => Device.Notifications.Any(), "the reminder");
+            var (id, reminder) = Device.Notifications.Single();
+            Assert.Equal("Omar Hassan", reminder.ContentTitle);
+            Assert.Equal("A rental ends soon.", reminder.ContentText);
+
+            Device.PressNotification(id);
+            WaitForScreen("RentalItemDetailActivity");
+            Assert.Equal("Flat", View<TextView>("rentalitemdetail_detail_rentaltype").Text);
+            Assert.Empty(Device.Notifications);
+
+            Device.Alarms.Single().Operation.Send();
+            Device.WaitIdle();
+            Session.NewProcess();
+            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019", "House | Omar Hassan | " + DateTime.Today.AddDays(30).ToString("dd/MM/yyyy"));
+            Assert.False(Device.WaitFor(() => Device.Notifications.Any(), 1000));
+        }
+    }
+}
