@@ -43,10 +43,10 @@ namespace MelviTix.Tests
         public JToken Find(string method, string key, string id) => Get(method).FirstOrDefault(x => (string)x[key] == id);
 
         public object Contact(string id, string name, string mobile = null, string gender = null)
-            => new { ContactId = id, UserName = User, FullName = name, Mobile = mobile, Gender = gender, LastUpdated = DateTime.UtcNow };
+            => new { ContactId = id, UserName = User, FullName = name, Mobile = mobile, Gender = gender, Deleted = false, LastUpdated = DateTime.UtcNow };
 
         public object Item(string id, string contactId, string type, DateTime end, int notifyDays = 3)
-            => new { RentalItemId = id, UserName = User, ContactId = contactId, RentalType = type, City = "Riyadh", StartDate = end.AddDays(-10), EndDate = end, NotifyDays = notifyDays, LastUpdated = DateTime.UtcNow };
+            => new { RentalItemId = id, UserName = User, ContactId = contactId, RentalType = type, City = "Riyadh", StartDate = end.AddDays(-10), EndDate = end, NotifyDays = notifyDays, Deleted = false, LastUpdated = DateTime.UtcNow };
 
         public void Dispose() => hub.Stop();
     }
