@@ -19,7 +19,7 @@ static class Program
     const string Help = "actions: type ID TEXT | click ID | longclick ID | check ID | select ID POS | row ID POS | longrow ID POS | menu ID | done ID | back"
         + " | dialog positive|negative|neutral|POS | snackbar | notification N | answer FILE | answer LAT LNG | date Y M D | wait SECONDS | quit";
 
-    static int toastsShown;
+    static int toastsShown, postedShown;
 
     static void Main()
     {
@@ -119,8 +119,14 @@ static class Program
         foreach (var toast in toasts.Skip(toastsShown))
             Console.WriteLine("  [toast] " + toast.Text);
         toastsShown = toasts.Count;
-        foreach (var n in Device.Notifications)
-            Console.WriteLine($"  [notification {n.Key}] {n.Value.ContentTitle}: {n.Value.ContentText}" + (n.Value.ProgressMax > 0 ? $" ({n.Value.Progress}/{n.Value.ProgressMax})" : ""));
+        string Note(Android.App.Notification n) => $"{n.ContentTitle}: {n.ContentText}" + (n.ProgressMax > 0 ? $" ({n.Progress}/{n.ProgressMax})" : "");
+        var shown = Device.Notifications;
+        var posted = Device.Posted;
+        foreach (var (id, n) in posted.Skip(postedShown).Where(p => !(shown.TryGetValue(p.Id, out var s) && s == p.Notification)))
+            Console.WriteLine($"  [notification {id}, gone by] {Note(n)}");
+        postedShown = posted.Count;
+        foreach (var n in shown)
+            Console.WriteLine($"  [notification {n.Key}] {Note(n.Value)}");
         if (Device.Request is OutsideRequest request)
             Console.WriteLine($"  [waiting for the user's answer] {request.Intent.Action}");
     });
@@ -131,7 +137,11 @@ static class Program
         {
             EditText e => $"\"{e.Text}\"" + (string.IsNullOrEmpty(e.Error) ? "" : $" error: {e.Error}"),
             TextView t => $"\"{t.Text}\"",
-            Spinner s => $"selected {s.SelectedItemPosition}",
+            Spinner s => $"selected {s.SelectedItemPosition}" + (s.SelectedItemPosition < 0 ? "" : $" \"{s.GetItemAtPosition(s.SelectedItemPosition)}\" of {s.Count}"),
+            Android.Webkit.WebView w => w.Url,
+            Android.Support.Design.Widget.CollapsingToolbarLayout c => $"\"{c.Title}\"",
+            ImageView { Drawable: blocke.TextDrawable.TextDrawable l } => $"letter \"{l.Text}\"",
+            ImageView { Drawable: not null } => "image",
             _ => "",
         };
         var state = (v as CompoundButton)?.Checked == true ? " checked" : "";

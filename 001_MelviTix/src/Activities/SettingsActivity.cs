@@ -142,8 +142,8 @@ namespace MelviTix.Activities
             _countryspinner = FindViewById<Spinner>(Resource.Id.countryspinner);
             _cityspinner = FindViewById<Spinner>(Resource.Id.cityspinner);
             _locationbutton = FindViewById<ImageButton>(Resource.Id.locationbutton);
-            _countryedit = FindViewById<MaterialEditText>(Resource.Id.cityedittext);
-            _cityedit = FindViewById<MaterialEditText>(Resource.Id.countryedittext);
+            _countryedit = FindViewById<MaterialEditText>(Resource.Id.countryedittext);
+            _cityedit = FindViewById<MaterialEditText>(Resource.Id.cityedittext);
             _savebtn = FindViewById<Button>(Resource.Id.save_settings_btn);
             _hijriswitch = FindViewById<SwitchCompat>(Resource.Id.hijri_switch);
             // The switch is set before OnResume attaches its CheckedChange handler, so this
@@ -159,7 +159,7 @@ namespace MelviTix.Activities
             // RunOnUiThread.
             RunOnUiThread(async () =>
             {
-                _userobj = UserRepository.GetUser(MyApplication.UserName);
+                _userobj = _userobj ?? UserRepository.GetUser(MyApplication.UserName);
 
                 await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, _profileavatar, 100).ConfigureAwait(false);
 
@@ -393,9 +393,7 @@ namespace MelviTix.Activities
                                     _userobj.Country = location.Country;
                                 }
 
-                                // BindUi reloads _userobj from UserRepository, so the coordinates
-                                // and place set above are kept only if that call returns this same
-                                // object.
+                                // BindUi keeps this _userobj, so the fields show the place set above.
                                 RunOnUiThread(BindUi);
                             }
                             catch (Exception ex)

@@ -22,11 +22,15 @@ namespace Android.App
     {
         internal static readonly NotificationManager Instance = new NotificationManager();
         internal readonly SortedDictionary<int, Notification> Shown = new SortedDictionary<int, Notification>();
+        internal readonly List<(int, Notification)> Posted = new List<(int, Notification)>();
 
         public virtual void Notify(int id, Notification notification)
         {
             lock (Shown)
+            {
                 Shown[id] = notification;
+                Posted.Add((id, notification));
+            }
         }
 
         public virtual void Cancel(int id)

@@ -71,6 +71,8 @@ namespace Android.Host
         public static IReadOnlyList<Toast> Toasts { get { lock (toasts) return toasts.ToList(); } }
         public static IReadOnlyList<Exception> Errors { get { lock (errors) return errors.ToList(); } }
         public static IReadOnlyDictionary<int, Notification> Notifications { get { lock (NotificationManager.Instance.Shown) return new Dictionary<int, Notification>(NotificationManager.Instance.Shown); } }
+        // Every notification posted since the start, updates included, in order: what passed by between two looks.
+        public static IReadOnlyList<(int Id, Notification Notification)> Posted { get { lock (NotificationManager.Instance.Shown) return NotificationManager.Instance.Posted.ToList(); } }
         public static IReadOnlyList<AlarmManager.Alarm> Alarms { get { lock (AlarmManager.Instance.Alarms) return AlarmManager.Instance.Alarms.ToList(); } }
         public static IReadOnlyCollection<Service> Services { get { lock (services) return services.Values.ToList(); } }
 
@@ -109,6 +111,8 @@ namespace Android.Host
                 services.Clear();
             Receivers.Clear();
             NotificationManager.Instance.CancelAll();
+            lock (NotificationManager.Instance.Shown)
+                NotificationManager.Instance.Posted.Clear();
             lock (AlarmManager.Instance.Alarms)
                 AlarmManager.Instance.Alarms.Clear();
             SharedPreferences.Reset();
