@@ -30,6 +30,13 @@ namespace Com.Nostra13.Universalimageloader.Core
 
         public virtual void Init(ImageLoaderConfiguration configuration) => this.configuration ??= configuration;
 
+        // A new start of the app process begins with an empty memory cache.
+        internal void Reset()
+        {
+            lock (memory)
+                memory.Clear();
+        }
+
         public virtual void DisplayImage(string uri, ImageView imageView)
         {
             var options = Configuration.Options;
@@ -159,9 +166,14 @@ namespace Com.Nostra13.Universalimageloader.Core
 
         public Java.IO.File Get(string imageUri) => File.Exists(FileName(imageUri)) ? new Java.IO.File(FileName(imageUri)) : null;
 
+        // Written aside and then renamed, as the library does, so a reader never meets half a file.
         public bool Save(string imageUri, byte[] data)
         {
-            File.WriteAllBytes(FileName(imageUri), data);
+            lock (this)
+            {
+                File.WriteAllBytes(FileName(imageUri) + ".tmp", data);
+                File.Move(FileName(imageUri) + ".tmp", FileName(imageUri), true);
+            }
             return true;
         }
     }

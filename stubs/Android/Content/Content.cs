@@ -217,7 +217,7 @@ namespace Android.Content
         T Get<T>(string key, T defValue)
         {
             lock (values)
-                return values.TryGetValue(key, out var v) ? (T)v : defValue;
+                return key != null && values.TryGetValue(key, out var v) ? (T)v : defValue;
         }
 
         void Write(Dictionary<string, object> changes)
@@ -229,7 +229,8 @@ namespace Android.Content
                         values.Remove(kv.Key);
                     else
                         values[kv.Key] = kv.Value;
-                new XDocument(new XElement("map", values.Select(kv => kv.Value is string s
+                lock (open)
+                    new XDocument(new XElement("map", values.Select(kv => kv.Value is string s
                     ? new XElement("string", new XAttribute("name", kv.Key), s)
                     : new XElement(kv.Value is bool ? "boolean" : "int", new XAttribute("name", kv.Key), new XAttribute("value", kv.Value.ToString().ToLowerInvariant()))))).Save(file);
             }

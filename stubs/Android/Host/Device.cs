@@ -116,6 +116,7 @@ namespace Android.Host
             lock (AlarmManager.Instance.Alarms)
                 AlarmManager.Instance.Alarms.Clear();
             SharedPreferences.Reset();
+            Com.Nostra13.Universalimageloader.Core.ImageLoader.Instance.Reset();
             folder = null;
             GoogleAccount = Environment.GetEnvironmentVariable("MELVITIX_GOOGLE_ACCOUNT");
             Request = null;

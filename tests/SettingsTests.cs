@@ -1,0 +1,201 @@
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using Android.Content;
+using Android.Graphics.Drawables;
+using Android.Host;
+using Android.Views;
+using Android.Widget;
+using DSoft.Messaging;
+using MelviTix.DAL;
+using Plugin.Connectivity;
+using SkiaSharp;
+using Xunit;
+using static MelviTix.Tests.AppHost;
+using AlertDialog = Android.Support.V7.App.AlertDialog;
+
+namespace MelviTix.Tests
+{
+    [Collection("app")]
+    public class SettingsTests
+    {
+        // Signs in on a new device as a user would, with "stay signed in" on, and waits until the sync has restored the user
+        // (its contacts follow with a "DataUpdate").
+        internal static string SignIn(string user = null)
+        {
+            user ??= RegisterUser();
+            FreshStart();
+            WaitForScreen("WelcomeActivity");
+            var synced = false;
+            var sync = new MessageBusEventHandler { EventId = "DataUpdate", EventAction = (s, e) => synced = true };
+            MessageBus.Default.Register(sync);
+            Type("UsernameText", user);
+            Type("PasswordText", "secret12");
+            Click("SaveDataSwitch");
+            Click("LoginButton");
+            WaitForScreen("MainActivity");
+            WaitFor(() => synced, "the sync");
+            MessageBus.Default.DeRegister(sync);
+            return user;
+        }
+
+        internal static void Drawer(string item, string screen)
+        {
+            Device.Menu(Device.Id(item));
+            WaitForScreen(screen);
+        }
+
+        internal static string Text(string id) => Device.Run(() => View<TextView>(id).Text);
+
+        internal static void WaitForToast(string text) => WaitFor(() => Device.Toasts.Any(t => t.Text == text), "the toast " + text);
+
+        // Jobs 38 and 36: a picked place fills city and country and Save keeps it; a new device shows it from the server,
+        // with the countries of countries.json. A place with no city says so.
+        [Fact]
+        public void PickedPlaceIsSavedAndShownOnANewDevice()
+        {
+            var user = SignIn();
+            Drawer("nav_settings", "SettingsActivity");
+            Click("locationbutton");
+            Device.AnswerPlace(0, 0);
+            WaitForToast("Your location could not be detected.");
+            Click("locationbutton");
+            Device.AnswerPlace(51.5, -0.12);
+            WaitFor(() => Text("cityedittext") == "London" && Text("countryedittext") == "United Kingdom", "the picked place");
+            Click("save_settings_btn");
+            WaitFor(() => UserRepository.GetUser(user).Country == "United Kingdom", "the saved place");
+
+            SignIn(user);
+            Drawer("nav_settings", "SettingsActivity");
+            WaitFor(() => Text("cityedittext") == "London" && Text("countryedittext") == "United Kingdom", "the server's place");
+            var countries = View<Spinner>("countryspinner");
+            Assert.True(countries.Count > 100);
+            Assert.Equal("Afghanistan", countries.GetItemAtPosition(0).ToString());
+        }
+
+        // Jobs 37 and 8: offline the upload fails with a toast; a gallery picture, then a camera photo, is uploaded under
+        // the progress notification, which ends with its finish text and goes; a new device shows the server's avatar.
+        [Fact]
+        public void AvatarFromGalleryOrCameraIsUploadedWithProgress()
+        {
+            var user = SignIn();
+            Drawer("nav_settings", "SettingsActivity");
+            var picture = Path.Combine(Device.Folder, "picture.png");
+            using (var bitmap = new SKBitmap(64, 64))
+            {
+                bitmap.Erase(SKColors.Teal);
+                File.WriteAllBytes(picture, bitmap.Encode(SKEncodedImageFormat.Png, 100).ToArray());
+            }
+            ConnectivityImplementation.Connected = false;
+            try
+            {
+                Click("profileavatar");
+                Device.PressDialog(0);
+                Device.AnswerFile(picture);
+                WaitForToast("The upload failed.");
+            }
+            finally
+            {
+                ConnectivityImplementation.Connected = true;
+            }
+
+            string avatar = null;
+            foreach (var source in new[] { 0, 1 })
+            {
+                var posted = Device.Posted.Count;
+                Click("profileavatar");
+                Assert.Equal("Select a picture", Device.Snackbar.Text);
+                Device.PressDialog(source);
+                Device.AnswerFile(picture);
+                var before = avatar;
+                WaitFor(() => (avatar = Helpers.SharedPrefsHelper.Getsharedpref("Avatar")) != null && avatar != before, "the new avatar");
+                Assert.StartsWith(AppHost.Server + "avatars/", avatar);
+                Assert.Equal(avatar, UserRepository.GetUser(user).Avatar);
+                using (var http = new HttpClient())
+                    Assert.Equal("image/webp", http.GetAsync(avatar).Result.EnsureSuccessStatusCode().Content.Headers.ContentType.MediaType);
+                var notes = Device.Posted.Skip(posted).ToList();
+                Assert.Equal("Starting the upload...", notes[0].Notification.ContentText);
+                var bar = notes.Skip(1).SkipLast(1).Select(n => n.Notification.Progress).ToList();
+                Assert.Equal(bar.Distinct().OrderBy(p => p), bar);
+                Assert.Equal(100, bar.Last());
+                Assert.Equal("Upload complete", notes.Last().Notification.ContentText);
+                Assert.Empty(Device.Notifications);
+                Assert.Equal(ViewStates.Gone, View("settings_avatar_progress").Visibility);
+            }
+
+            SignIn(user);
+            WaitFor(() => MyApplication.Avatar == avatar, "the server's avatar");
+            Drawer("nav_settings", "SettingsActivity");
+            WaitFor(() => View<ImageView>("profileavatar").Drawable is BitmapDrawable, "the avatar's picture");
+        }
+
+        // Job 39: the Hijri switch is kept over a restart, and the date dialog then takes Hijri dates.
+        [Fact]
+        public void HijriSwitchIsKeptAndReadByTheDateDialog()
+        {
+            SignIn();
+            Drawer("nav_settings", "SettingsActivity");
+            Click("hijri_switch");
+            Restart();
+            WaitForScreen("MainActivity");
+            Drawer("nav_settings", "SettingsActivity");
+            Assert.True(View<CompoundButton>("hijri_switch").Checked);
+            Drawer("main_drawer_item_1", "MainActivity");
+            Click("famInvite");
+            WaitForScreen("AddRentalItemActivity");
+            Click("addrentalitem_nextbtn");
+            WaitForScreen("AddContactActivity");
+            Click("savebtn");
+            WaitForScreen("AddRentalItemDatesActivity");
+            Click("startbtn");
+            Device.Date(1445, 1, 1);
+            Assert.Equal("01/01/1445", Text("startedit"));
+        }
+
+        // Job 40: the drawer of Main, Contacts, Settings and Help opens each other screen.
+        [Fact]
+        public void DrawerOpensEachScreen()
+        {
+            SignIn();
+            foreach (var (item, screen) in new[]
+            {
+                ("nav_contacts", "ContactsActivity"), ("third_item", "SettingsActivity"), ("main_drawer_item_4", "HelpActivity"),
+                ("nav_home", "MainActivity"), ("nav_settings", "SettingsActivity"), ("main_drawer_item_2", "ContactsActivity"),
+                ("fourth_item", "HelpActivity"), ("nav_contacts", "ContactsActivity"), ("first_item", "MainActivity"),
+                ("nav_help", "HelpActivity"), ("nav_settings", "SettingsActivity"), ("main_drawer_item_1", "MainActivity"),
+            })
+                Drawer(item, screen);
+        }
+
+        // Job 41: log out asks first; Cancel keeps the session, Log out clears it and Welcome shows its form, also after a restart.
+        [Fact]
+        public void LogoutAsksThenClearsTheSession()
+        {
+            SignIn();
+            Drawer("nav_settings", "SettingsActivity");
+            foreach (var answer in new[] { DialogButtonType.Negative, DialogButtonType.Positive })
+            {
+                Device.Menu(Device.Id("main_drawer_item_logout"));
+                Assert.Equal("Do you want to log out?", ((AlertDialog)Device.Dialog).Message);
+                Device.PressDialog(answer);
+            }
+            WaitForScreen("WelcomeActivity");
+            Assert.Null(Helpers.SharedPrefsHelper.Getsharedpref("AccessToken"));
+            Restart();
+            Assert.Equal("WelcomeActivity", Screen);
+            Assert.True(View("LoginButton").IsShown);
+        }
+
+        // Job 42: the first Back only says how to leave; the second ends the app.
+        [Fact]
+        public void BackTwiceLeaves()
+        {
+            SignIn();
+            Device.Back();
+            Assert.Equal("Press back again to exit", Device.Toasts.Last().Text);
+            Assert.False(Device.Ended);
+            Device.Back();
+            Assert.True(Device.Ended);
+        }
+    }
+}
