@@ -401,6 +401,13 @@ namespace MelviTix.Activities
             MessageBus.Default.DeRegister(DataUpdateHandler);
         }
 
+        // SingleTask brings this instance back (after a contact is saved or deleted): the list is read again.
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            BindUi();
+        }
+
         public override void OnBackPressed()
         {
             // Exit needs two Back presses within 5 seconds. _backpressed starts at
