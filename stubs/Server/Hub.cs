@@ -103,16 +103,16 @@ namespace Server
                         return AppServer.Json(new { C = Interlocked.Increment(ref conn.Cursor).ToString(), M = messages });
                     case "send":
                         var data = Parse((await AppServer.Form(c.Request))["data"]);
-                        var mine = connections.Values.Where(x => string.Equals(x.User, user, StringComparison.OrdinalIgnoreCase)).ToList();
-                        return AppServer.Json(Invoke(conn, mine, users.GetOrAdd(user, _ => new UserData()), user, data));
+                        var others = connections.Values.Where(x => x != conn && string.Equals(x.User, user, StringComparison.OrdinalIgnoreCase)).ToList();
+                        return AppServer.Json(Invoke(conn, others, users.GetOrAdd(user, _ => new UserData()), user, data));
                 }
                 return Results.NotFound();
             });
         }
 
         // Runs a hub method; list answers are returned and also pushed to the caller's client method; a change is pushed to
-        // every connection of the user (the user's devices).
-        static object Invoke(Connection conn, List<Connection> mine, UserData d, string user, JObject call)
+        // the user's other connections (devices).
+        static object Invoke(Connection conn, List<Connection> others, UserData d, string user, JObject call)
         {
             var id = (string)call["I"];
             var arg = (call["A"] as JArray)?.FirstOrDefault() as JObject;
@@ -128,7 +128,7 @@ namespace Server
                     if (arg != null)
                     {
                         lock (d) d.Profile = arg;
-                        Push("UpdateUser", arg, mine);
+                        Push("UpdateUser", arg, others);
                     }
                     result = arg != null;
                     break;
@@ -147,12 +147,12 @@ namespace Server
                 case "addcontact":
                     result = d.Upsert(d.Contacts, arg, "ContactId");
                     if ((bool)result)
-                        lock (d) Push("ContactList", new JArray(d.Contacts), mine);
+                        lock (d) Push("ContactList", new JArray(d.Contacts), others);
                     break;
                 case "addrentalitem":
                     result = d.Upsert(d.RentalItems, arg, "RentalItemId");
                     if ((bool)result)
-                        lock (d) Push("RentalItemList", new JArray(d.RentalItems), mine);
+                        lock (d) Push("RentalItemList", new JArray(d.RentalItems), others);
                     break;
                 case "sendfeedback":
                     Console.WriteLine($"Feedback from {arg?["Email"]}: {arg?["ShareUrl"]}");

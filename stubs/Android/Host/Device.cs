@@ -99,6 +99,8 @@ namespace Android.Host
         // A new start in the same process begins with a fresh device state read again from the device folder.
         static void Reset()
         {
+            // The old start's screens were left (paused) before it ended, so they no longer take the app's events.
+            Run(() => Activities.Where(a => a.Resumed).ToList().ForEach(a => a.Perform(Lifecycle.Pause)));
             lock (stack)
                 stack.Clear();
             lock (dialogs)
