@@ -99,7 +99,7 @@ namespace MelviTix.Tests
             WaitForScreen("MainActivity");
             Session.WaitForRows(List, "Apartment | Sara Ali | 20/03/2019");
             var id = RentalItemRepository.GetRentalItems().Single().RentalItemId;
-            WaitFor(() => other.Find("GetRentalItemList", "RentalItemId", id) != null, "the item on the server");
+            WaitFor(() => other.Find("GetRentalItemList", "RentalItemId", id) != null && other.Get("GetContactList").Any(), "the item and its contact on the server");
             var item = other.Find("GetRentalItemList", "RentalItemId", id);
             Assert.Equal(("Apartment", "Riyadh", 3), ((string)item["RentalType"], (string)item["City"], (int)item["NotifyDays"]));
             var contact = other.Find("GetContactList", "ContactId", (string)item["ContactId"]);

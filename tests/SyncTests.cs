@@ -48,12 +48,13 @@ namespace MelviTix.Tests
         public object Item(string id, string contactId, string type, DateTime end, int notifyDays = 3)
             => new { RentalItemId = id, UserName = User, ContactId = contactId, RentalType = type, City = "Riyadh", StartDate = end.AddDays(-10), EndDate = end, NotifyDays = notifyDays, Deleted = false, LastUpdated = DateTime.UtcNow };
 
-        public void Dispose() => hub.Stop();
+        public void Dispose() => hub.Stop(TimeSpan.FromSeconds(1));
     }
 
     static class Session
     {
-        // Signs in on a new device as a user does, with "stay signed in" on or off.
+        // Signs in on a new device as a user does, with "stay signed in" on or off; then waits for the hub (the sync after
+        // connecting sets the reminder alarm), as what is saved before it is not sent.
         public static void SignIn(string user, bool stay = false)
         {
             FreshStart();
@@ -64,6 +65,7 @@ namespace MelviTix.Tests
             Type("PasswordText", "secret12");
             Click("LoginButton");
             WaitForScreen("MainActivity");
+            WaitFor(() => Device.Alarms.Any(), "the hub");
         }
 
         // A new app process on the same device (a new process starts with RestoreUser off).
@@ -92,8 +94,8 @@ namespace MelviTix.Tests
     {
         static readonly DateTime Due = new DateTime(2019, 3, 20);
 
-        // Job 4: a signed-in (restored) user pulls user, contacts and items; the first run after registration pushes the user
-        // (once); a saved session pushes the user.
+        // Job 4: a signed-in (restored) user pulls user, contacts and items; a saved session pushes the user, then pulls (and
+        // runs the reminders); the first run after registration pushes the user, once.
         [Fact]
         public void SyncPullsForARestoredUserAndPushesTheUserOtherwise()
         {
@@ -102,24 +104,27 @@ namespace MelviTix.Tests
             other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
             other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
             other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
-            WaitFor(() => other.UserPushes == 1, "the other device's own profile");
 
             Session.SignIn(user, stay: true);
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
             Assert.Equal("Anna", UserRepository.GetUser(user).NickName);
-            WaitFor(() => Device.Notifications.Any(), "the reminders after the pull");
+            WaitFor(() => Device.Notifications.Count == 1, "the reminders after the pull");
+            other.Put("AddRentalItem", other.Item("r2", "c1", "Room", Due));
+            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019", "Room | Omar Hassan | 20/03/2019");
+            Assert.Equal(0, other.UserPushes);
+
+            Session.NewProcess();
+            WaitFor(() => Device.Notifications.Count == 1, "the reminder of the item pushed after the last sync");
             Assert.Equal(1, other.UserPushes);
 
             SharedPrefsHelper.SaveBoolsharedpref("FirstRun", true);
             Session.NewProcess();
             WaitFor(() => !SharedPrefsHelper.GetBoolsharedpref("FirstRun"), "the first run done");
             Assert.Equal(2, other.UserPushes);
-
-            Session.NewProcess();
-            WaitFor(() => other.UserPushes == 3, "the user pushed on a new start");
         }
 
-        // Job 5: the network goes away (the hub's requests break) and comes back: the app catches up with what changed meanwhile.
+        // Job 5: the network goes away (the hub's requests break) and comes back: the hub reconnects and the app syncs again
+        // (what changed meanwhile is listed, and its reminder raised).
         [Fact]
         public void AfterTheNetworkComesBackTheAppCatchesUp()
         {
@@ -138,6 +143,7 @@ namespace MelviTix.Tests
                 Network(true);
             }
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
+            WaitFor(() => Device.Notifications.Any(), "the reminder of the sync after reconnecting");
         }
 
         static void Network(bool on)
@@ -146,7 +152,7 @@ namespace MelviTix.Tests
             Device.SendBroadcast(new Intent(ConnectivityManager.ConnectivityAction).PutExtra(ConnectivityManager.ExtraNoConnectivity, !on));
         }
 
-        // Job 6: what another device changes reaches the app by the server's push (contacts, items, the user).
+        // Job 6: what another device changes reaches the app by the server's push (the user, contacts, items).
         [Fact]
         public void ServerPushesReachTheApp()
         {
@@ -154,11 +160,11 @@ namespace MelviTix.Tests
             Session.SignIn(user);
             Assert.True(View("norentalitemheaderview").IsShown);
             using var other = new OtherDevice(user);
+            other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
             other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
             other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
-            other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
-            WaitFor(() => UserRepository.GetUser(user)?.NickName == "Anna", "the pushed profile");
+            Assert.Equal("Anna", UserRepository.GetUser(user).NickName);
         }
 
         // Job 7: an item within its notify days raises one reminder (not again on the alarm or the next sync); tapping it opens the item.
