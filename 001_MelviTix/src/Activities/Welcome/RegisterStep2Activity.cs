@@ -340,6 +340,8 @@ namespace MelviTix.Activities.Welcome
 						SharedPrefsHelper.Savesharedpref("UserName", MyApplication.UserName);
 
 						SharedPrefsHelper.Savesharedpref("NickName", MyApplication.NickName);
+						SharedPrefsHelper.SaveIntsharedpref("ExternalUserType", MyApplication.ExternalUserType);
+						SharedPrefsHelper.Savesharedpref("ExternalAccessToken", MyApplication.ExternalAccessToken);
 
 						// The outside-account path starts the background service and opens step 3
 						// here, without the email or user-type extras that SuccessActivity passes

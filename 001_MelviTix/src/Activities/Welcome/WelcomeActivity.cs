@@ -590,6 +590,8 @@ namespace MelviTix.Activities.Welcome
                         MyApplication.AccessToken = authToken;
                         SharedPrefsHelper.Savesharedpref("AccessToken", MyApplication.AccessToken);
                         SharedPrefsHelper.Savesharedpref("UserName", MyApplication.UserName);
+                        SharedPrefsHelper.SaveIntsharedpref("ExternalUserType", MyApplication.ExternalUserType);
+                        SharedPrefsHelper.Savesharedpref("ExternalAccessToken", MyApplication.ExternalAccessToken);
                         MyApplication.RestoreUser = true;
                         LoginLibrary.SetUpInitialSettings();
                         StartService(new Intent(this, typeof(MelviTixService)));
