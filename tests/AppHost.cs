@@ -25,32 +25,34 @@ namespace MelviTix.Tests
         public static string Server { get; private set; }
 
         static readonly Assembly app = typeof(MyApplication).Assembly;
+        static readonly string devices = Path.Combine(Path.GetTempPath(), "melvitix-tests-" + Environment.ProcessId);
         static bool started;
+        static int device;
 
         [ModuleInitializer]
         internal static void Init()
         {
-            Environment.SetEnvironmentVariable("MELVITIX_DEVICE_DIR", Path.Combine(Path.GetTempPath(), "melvitix-tests-" + Environment.ProcessId));
             var server = global::Server.AppServer.Create("http://127.0.0.1:0");
             server.StartAsync().GetAwaiter().GetResult();
             Server = server.Urls.First() + "/";
             Environment.SetEnvironmentVariable("MELVITIX_SERVER", Server);
         }
 
-        // The first start on a new device: no saved settings, an empty database.
+        // The first start on a new device: no saved settings, an empty database. The app's static hub connection is
+        // stopped, as a new process would not have it, and the device is a new folder, so that what the last test's
+        // app still does in the background touches none of this one's.
         public static void FreshStart()
         {
-            Directory.CreateDirectory(Device.Folder);
-            foreach (var dir in Directory.GetDirectories(Device.Folder).Where(d => Path.GetFileName(d) != "databases"))
-                Directory.Delete(dir, true);
             if (started)
             {
+                SignalR.SignalRClient.Instance.HubConnection.Stop();
                 var db = (SQLite.SQLiteConnection)app.GetType("MelviTix.DAL.Database").GetProperty("Connection").GetValue(null);
                 db.DeleteAll<Models.RentalItem>();
                 db.DeleteAll<Models.Contact>();
                 db.DeleteAll<Models.User>();
                 db.DeleteAll<Models.BlobCache>();
             }
+            Environment.SetEnvironmentVariable("MELVITIX_DEVICE_DIR", Path.Combine(devices, (++device).ToString()));
             Restart();
         }
 

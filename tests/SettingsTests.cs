@@ -98,6 +98,7 @@ namespace MelviTix.Tests
             {
                 ConnectivityImplementation.Connected = true;
             }
+            WaitFor(() => SignalR.SignalRClient.Instance.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected, "the hub back");
 
             string avatar = null;
             foreach (var source in new[] { 0, 1 })
