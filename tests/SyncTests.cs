@@ -53,8 +53,8 @@ namespace MelviTix.Tests
 
     static class Session
     {
-        // Signs in on a new device as a user does, with "stay signed in" on or off; then waits for the hub (the sync after
-        // connecting sets the reminder alarm), as what is saved before it is not sent.
+        // Signs in on a new device as a user does, with "stay signed in" on or off; then waits for the sync that pulls the user's
+        // data (it clears RestoreUser when done), as what is saved before the hub connects is not sent.
         public static void SignIn(string user, bool stay = false)
         {
             FreshStart();
@@ -65,14 +65,7 @@ namespace MelviTix.Tests
             Type("PasswordText", "secret12");
             Click("LoginButton");
             WaitForScreen("MainActivity");
-            WaitFor(() => Device.Alarms.Any(), "the hub");
-        }
-
-        // A new app process on the same device (a new process starts with RestoreUser off).
-        public static void NewProcess()
-        {
-            MyApplication.RestoreUser = false;
-            Restart();
+            WaitFor(() => !MyApplication.RestoreUser, "the sync after signing in");
         }
 
         // The rows of a list as the launcher prints them.
@@ -113,18 +106,18 @@ namespace MelviTix.Tests
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019", "Room | Omar Hassan | 20/03/2019");
             Assert.Equal(0, other.UserPushes);
 
-            Session.NewProcess();
+            Restart();
             WaitFor(() => Device.Notifications.Count == 1, "the reminder of the item pushed after the last sync");
             Assert.Equal(1, other.UserPushes);
 
             SharedPrefsHelper.SaveBoolsharedpref("FirstRun", true);
-            Session.NewProcess();
+            Restart();
             WaitFor(() => !SharedPrefsHelper.GetBoolsharedpref("FirstRun"), "the first run done");
             Assert.Equal(2, other.UserPushes);
         }
 
-        // Job 5: the network goes away (the hub's requests break) and comes back: the hub reconnects and the app syncs again
-        // (what changed meanwhile is listed, and its reminder raised).
+        // Job 5: the network goes away (the hub's requests break) and comes back: the hub reconnects and the app syncs again,
+        // pushing the user and pulling what changed meanwhile (listed, its reminder raised).
         [Fact]
         public void AfterTheNetworkComesBackTheAppCatchesUp()
         {
@@ -144,6 +137,7 @@ namespace MelviTix.Tests
             }
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
             WaitFor(() => Device.Notifications.Any(), "the reminder of the sync after reconnecting");
+            Assert.Equal(1, other.UserPushes);
         }
 
         static void Network(bool on)
@@ -191,7 +185,7 @@ namespace MelviTix.Tests
 
             Device.Alarms.Single().Operation.Send();
             Device.WaitIdle();
-            Session.NewProcess();
+            Restart();
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019", "House | Omar Hassan | " + DateTime.Today.AddDays(30).ToString("dd/MM/yyyy"));
             Assert.False(Device.WaitFor(() => Device.Notifications.Any(), 1000));
         }

@@ -199,7 +199,7 @@ namespace MelviTix.SignalR
                     }
 
                     // A restored user is fetched from the server rather than pushed, then
-                    // contacts, listings and reminders follow.
+                    // contacts, listings and reminders follow; once, a later connection pushes.
                     if (MyApplication.RestoreUser)
                     {
 
@@ -210,6 +210,7 @@ namespace MelviTix.SignalR
                         await SignalRHelper.GetContactList().ConfigureAwait(false);
                         await SignalRHelper.GetRentalItemList().ConfigureAwait(false);
                          RentalItemNotificationHandler.GetNotifications();
+                        MyApplication.RestoreUser = false;
                         _connecting = false;
                         return;
 
