@@ -149,7 +149,7 @@ static class Program
             _ => "",
         };
         var state = (v as CompoundButton)?.Checked == true ? " checked" : "";
-        var background = v.Background is Android.Graphics.Drawables.ColorDrawable c ? " background " + c.Color : "";
+        var background = v.Background is Android.Graphics.Drawables.ColorDrawable bg ? " background " + bg.Color : "";
         return $"{v.GetType().Name} {text}{state}{background}{(v.Enabled ? "" : " disabled")}{(v.IsShown ? "" : " hidden")}".TrimEnd();
     }
 }
