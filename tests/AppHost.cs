@@ -40,11 +40,13 @@ namespace MelviTix.Tests
 
         // The first start on a new device: no saved settings, an empty database. The app's static hub connection is
         // stopped, as a new process would not have it, and the device is a new folder, so that what the last test's
-        // app still does in the background touches none of this one's.
+        // app still does in the background touches none of this one's (its token goes first, so a reconnect it has pending
+        // gets no one's data).
         public static void FreshStart()
         {
             if (started)
             {
+                MyApplication.AccessToken = null;
                 SignalR.SignalRClient.Instance.HubConnection.Stop();
                 var db = (SQLite.SQLiteConnection)app.GetType("MelviTix.DAL.Database").GetProperty("Connection").GetValue(null);
                 db.DeleteAll<Models.RentalItem>();
