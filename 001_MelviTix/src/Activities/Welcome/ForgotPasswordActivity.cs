@@ -433,7 +433,7 @@ namespace MelviTix.Activities.Welcome
 
             });
 
-            if (_sendcountSeconds == 0)
+            if (_sendcountSeconds <= 0)
             {
                 _confirmTimer.Stop();
                 RunOnUiThread(() =>

@@ -326,7 +326,7 @@ namespace MelviTix.Activities.Welcome
 			});
 			// The countdown ends when _sendcountSeconds reaches zero. With a start of 179 that
 			// takes 179 ticks of one second, shown as 02:59 down to 00:00.
-			if (_sendcountSeconds != 0) return;
+			if (_sendcountSeconds > 0) return;
 			_smsTimer.Stop();
 			RunOnUiThread(() => //display appropriate message
 			{
