@@ -41,8 +41,11 @@ namespace MelviTix.Tests
         public static void FreshStart()
         {
             Directory.CreateDirectory(Device.Folder);
+            // A write still under way in the background (the image loader's cache) can refill a folder while it is deleted.
             foreach (var dir in Directory.GetDirectories(Device.Folder).Where(d => Path.GetFileName(d) != "databases"))
-                Directory.Delete(dir, true);
+                while (Directory.Exists(dir))
+                    try { Directory.Delete(dir, true); }
+                    catch (IOException) { System.Threading.Thread.Sleep(20); }
             if (started)
             {
                 var db = (SQLite.SQLiteConnection)app.GetType("MelviTix.DAL.Database").GetProperty("Connection").GetValue(null);
@@ -57,6 +60,8 @@ namespace MelviTix.Tests
         // A new start of the app process on the same device.
         public static void Restart()
         {
+            // The old process's hub connection ends with it.
+            SignalR.SignalRClient.Instance.HubConnection.Stop();
             Device.Start(app);
             started = true;
         }
