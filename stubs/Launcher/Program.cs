@@ -141,7 +141,7 @@ static class Program
             Android.Webkit.WebView w => w.Url,
             Android.Support.Design.Widget.CollapsingToolbarLayout c => $"\"{c.Title}\"",
             ImageView { Drawable: blocke.TextDrawable.TextDrawable l } => $"letter \"{l.Text}\"",
-            ImageView { Drawable: not null } => "image",
+            ImageView { Drawable: not null } i => "image" + (i.Drawable.ToString() is var d && d.StartsWith("Drawable/") ? " " + d.Substring(9) : ""),
             _ => "",
         };
         var state = (v as CompoundButton)?.Checked == true ? " checked" : "";
