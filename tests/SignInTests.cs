@@ -109,7 +109,6 @@ namespace MelviTix.Tests
             WaitFor(() => SignalRClient.Instance.State == ConnectionState.Connected && UserRepository.GetUser(account) != null, "the hub and the user's sync");
 
             SharedPrefsHelper.Savesharedpref("AccessToken", "stale");
-            SignalRClient.Instance.HubConnection.Stop();
             Restart();
             WaitFor(() => SharedPrefsHelper.Getsharedpref("AccessToken") != "stale" && SignalRClient.Instance.State == ConnectionState.Connected, "a new token and the hub");
             Assert.Equal("MainActivity", Screen);
