@@ -13,6 +13,7 @@ using MelviTix.Helpers;
 using SkiaSharp;
 using Xunit;
 using static MelviTix.Tests.AppHost;
+using static MelviTix.Tests.SignInTests;
 
 namespace MelviTix.Tests
 {
@@ -60,9 +61,7 @@ namespace MelviTix.Tests
     {
         static string Email() => "r" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
         static string Text(string id) => Device.Run(() => View<TextView>(id).Text);
-        static bool Enabled(string id) => Device.Run(() => View(id).Enabled);
         static bool Shown(string id) => Device.Run(() => View(id).IsShown);
-        static void WaitForSnackbar(string text) => WaitFor(() => Device.Snackbar?.Text == text, "the snackbar " + text + " (shows " + Device.Snackbar?.Text + ")");
 
         static void Register(string name, string password)
         {
@@ -158,7 +157,7 @@ namespace MelviTix.Tests
         [Fact]
         public void StepThreeUploadsTheAvatarAndSavesTheProfile()
         {
-            var account = SignInTests.Account();
+            var account = Account();
             var picture = Path.Combine(Device.Folder, "face.png");
             using (var bitmap = new SKBitmap(64, 64))
             {
@@ -167,7 +166,7 @@ namespace MelviTix.Tests
             }
             FreshStart();
             WaitForScreen("WelcomeActivity");
-            SignInTests.SignInWithGoogle(account);
+            SignInWithGoogle(account);
             WaitForScreen("RegisterStep3Activity");
             Assert.False(Enabled("continueBtn"));
             foreach (var source in new[] { "register_avatar_media", "register_avatar_camera" })
@@ -200,7 +199,7 @@ namespace MelviTix.Tests
 
             FreshStart();
             WaitForScreen("WelcomeActivity");
-            SignInTests.SignInWithGoogle(account);
+            SignInWithGoogle(account);
             WaitForScreen("MainActivity");
             WaitFor(() => UserRepository.GetUser(account)?.Location == "Riyadh", "the profile from the server");
         }

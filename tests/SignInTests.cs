@@ -17,9 +17,9 @@ namespace MelviTix.Tests
     [Collection("app")]
     public class SignInTests
     {
-        static bool Enabled(string id) => Device.Run(() => View(id).Enabled);
+        internal static bool Enabled(string id) => Device.Run(() => View(id).Enabled);
 
-        static void WaitForSnackbar(string text) => WaitFor(() => Device.Snackbar?.Text == text, "the snackbar " + text + " (shows " + Device.Snackbar?.Text + ")");
+        internal static void WaitForSnackbar(string text) => WaitFor(() => Device.Snackbar?.Text == text, "the snackbar " + text + " (shows " + Device.Snackbar?.Text + ")");
 
         internal static string Account() => "g" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@gmail.com";
 
