@@ -65,6 +65,9 @@ namespace MelviTix.SignalR
             Proxy.On<User>("UpdateUser", UpdateUserCallback);
             Proxy.On<List<RentalItem>>("RentalItemList", RentalItemListCallback);
             Proxy.On<List<Contact>>("ContactList", ContactListCallback);
+            OnUpdateUser += (s, user) => SignalRHelper.SaveUser(user);
+            OnRentalItemList += (s, list) => SignalRHelper.SaveRentalItems(list);
+            OnContactList += (s, list) => SignalRHelper.SaveContacts(list);
         }
 
         /// <summary>
@@ -196,7 +199,7 @@ namespace MelviTix.SignalR
                     }
 
                     // A restored user is fetched from the server rather than pushed, then
-                    // contacts, listings and reminders follow.
+                    // contacts, listings and reminders follow; once, a later connection pushes.
                     if (MyApplication.RestoreUser)
                     {
 
@@ -207,6 +210,7 @@ namespace MelviTix.SignalR
                         await SignalRHelper.GetContactList().ConfigureAwait(false);
                         await SignalRHelper.GetRentalItemList().ConfigureAwait(false);
                          RentalItemNotificationHandler.GetNotifications();
+                        MyApplication.RestoreUser = false;
                         _connecting = false;
                         return;
 
