@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net.Http;
-using System.Text;
 using Android.Host;
 using Android.Widget;
 using MelviTix.DAL;
@@ -94,13 +92,18 @@ namespace MelviTix.Tests
             Assert.Equal(user, MyApplication.UserName);
         }
 
-        // Job 3: after sign-in the service connects the hub; a Google user whose saved token is refused is signed in again.
+        // Jobs 12, 3: Google sign-in; a new account registers with no input (job 18) and goes on to step 3, a known one to Main;
+        // the service connects the hub, and a Google user whose saved token is refused at the next start is signed in again.
         [Fact]
-        public void TheHubConnectsAndAGoogleUserIsSignedInAgainWhenTheTokenIsRefused()
+        public void GoogleSignInRegistersOrSignsInAndSignsInAgainWhenTheTokenIsRefused()
         {
             var account = Account();
-            using (var http = new HttpClient())
-                http.PostAsync(AppHost.Server + "api/account/RegisterExternal", new StringContent($"{{\"UserName\":\"{account}\",\"Provider\":\"Google\",\"ExternalAccessToken\":\"t\"}}", Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+            FreshStart();
+            WaitForScreen("WelcomeActivity");
+            SignInWithGoogle(account);
+            WaitForScreen("RegisterStep3Activity");
+            Assert.Equal(account, SharedPrefsHelper.Getsharedpref("UserName"));
+
             FreshStart();
             WaitForScreen("WelcomeActivity");
             Click("SaveDataSwitch");
@@ -113,23 +116,6 @@ namespace MelviTix.Tests
             Restart();
             WaitFor(() => SharedPrefsHelper.Getsharedpref("AccessToken") != "stale" && SignalRClient.Instance.State == ConnectionState.Connected, "a new token and the hub");
             Assert.Equal("MainActivity", Screen);
-        }
-
-        // Job 12: Google sign-in; a new account registers with no input (job 18) and goes on to step 3, a known one to Main.
-        [Fact]
-        public void GoogleSignInRegistersANewAccountAndSignsInAKnownOne()
-        {
-            var account = Account();
-            FreshStart();
-            WaitForScreen("WelcomeActivity");
-            SignInWithGoogle(account);
-            WaitForScreen("RegisterStep3Activity");
-            Assert.Equal(account, SharedPrefsHelper.Getsharedpref("UserName"));
-
-            FreshStart();
-            WaitForScreen("WelcomeActivity");
-            SignInWithGoogle(account);
-            WaitForScreen("MainActivity");
         }
 
         // Jobs 13, 14: the Twitter button does nothing; Join opens registration, "Forgot password?" the reset.
