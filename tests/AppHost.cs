@@ -69,12 +69,30 @@ namespace MelviTix.Tests
         public static T View<T>(string id) where T : View => (T)View(id);
         public static void Type(string id, string text) => Device.TypeText(View<TextView>(id), text);
         public static void Click(string id) => Device.Click(View(id));
+        public static string Text(string id) => Device.Run(() => View<TextView>(id).Text);
         public static string Screen => Device.Run(() => Device.Current?.GetType().Name);
 
         public static void WaitFor(Func<bool> condition, string what)
             => Assert.True(Device.WaitFor(condition), "timed out waiting for " + what);
 
         public static void WaitForScreen(string activity) => WaitFor(() => Screen == activity, activity + " (on " + Screen + ")");
+
+        // Signs in on a new device as a user does (a new user unless one is given), "stay signed in" on or off, then waits for
+        // the sync that pulls the user's data (it clears RestoreUser when done), as what is saved before the hub connects is not sent.
+        public static string SignIn(string user = null, bool stay = true)
+        {
+            user ??= RegisterUser();
+            FreshStart();
+            WaitForScreen("WelcomeActivity");
+            if (stay)
+                Click("SaveDataSwitch");
+            Type("UsernameText", user);
+            Type("PasswordText", "secret12");
+            Click("LoginButton");
+            WaitForScreen("MainActivity");
+            WaitFor(() => !MyApplication.RestoreUser, "the sync after signing in");
+            return user;
+        }
 
         // A user with a password account on the server, made as registration step 2 makes it.
         public static string RegisterUser(string password = "secret12")

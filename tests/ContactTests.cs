@@ -19,7 +19,7 @@ namespace MelviTix.Tests
             var other = new OtherDevice(RegisterUser());
             foreach (var c in contacts)
                 other.Put("AddContact", other.Contact(c.Id, c.Name, c.Mobile, c.Gender));
-            Session.SignIn(other.User);
+            SignIn(other.User, stay: false);
             Device.Menu(Device.Id("nav_contacts"));
             WaitForScreen("ContactsActivity");
             return other;
@@ -35,7 +35,6 @@ namespace MelviTix.Tests
             WaitForScreen("AddContactActivity");
         }
 
-        static string Text(string id) => View<TextView>(id).Text;
 
         // Job 32: Contacts lists the contacts sorted by name (case aside), "Unknown" for an empty field; the empty state.
         [Fact]

@@ -60,7 +60,6 @@ namespace MelviTix.Tests
     public class RegistrationTests
     {
         static string Email() => "r" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-        static string Text(string id) => Device.Run(() => View<TextView>(id).Text);
         static bool Shown(string id) => Device.Run(() => View(id).IsShown);
 
         static void Register(string name, string password)

@@ -24,14 +24,13 @@ namespace MelviTix.Tests
             var other = new OtherDevice(RegisterUser());
             other.Put("AddContact", other.Contact("c1", "Omar Hassan", "0501234567", "Male"));
             put(other);
-            Session.SignIn(other.User);
+            SignIn(other.User, stay: false);
             return other;
         }
 
         static string Background(int row) => Device.Run(() =>
             (View<RecyclerView>(List).GetChildAt(row).FindViewById(Device.Id("wrapper")).Background as ColorDrawable)?.Color.ToString());
 
-        static string Text(string id) => View<TextView>(id).Text;
 
         // Job 24: Main lists the items (type or "Unknown", contact, end date), highlights the due ones; the empty state.
         [Fact]

@@ -21,31 +21,12 @@ namespace MelviTix.Tests
     {
         // Signs in on a new device as a user would, with "stay signed in" on, and waits until the sync has restored the user
         // (its contacts follow with a "DataUpdate").
-        internal static string SignIn(string user = null)
-        {
-            user ??= RegisterUser();
-            FreshStart();
-            WaitForScreen("WelcomeActivity");
-            var synced = false;
-            var sync = new MessageBusEventHandler { EventId = "DataUpdate", EventAction = (s, e) => synced = true };
-            MessageBus.Default.Register(sync);
-            Type("UsernameText", user);
-            Type("PasswordText", "secret12");
-            Click("SaveDataSwitch");
-            Click("LoginButton");
-            WaitForScreen("MainActivity");
-            WaitFor(() => synced, "the sync");
-            MessageBus.Default.DeRegister(sync);
-            return user;
-        }
-
         internal static void Drawer(string item, string screen)
         {
             Device.Menu(Device.Id(item));
             WaitForScreen(screen);
         }
 
-        internal static string Text(string id) => Device.Run(() => View<TextView>(id).Text);
 
         internal static void WaitForToast(string text) => WaitFor(() => Device.Toasts.Any(t => t.Text == text), "the toast " + text);
 

@@ -53,21 +53,6 @@ namespace MelviTix.Tests
 
     static class Session
     {
-        // Signs in on a new device as a user does, with "stay signed in" on or off; then waits for the sync that pulls the user's
-        // data (it clears RestoreUser when done), as what is saved before the hub connects is not sent.
-        public static void SignIn(string user, bool stay = false)
-        {
-            FreshStart();
-            WaitForScreen("WelcomeActivity");
-            if (stay)
-                Click("SaveDataSwitch");
-            Type("UsernameText", user);
-            Type("PasswordText", "secret12");
-            Click("LoginButton");
-            WaitForScreen("MainActivity");
-            WaitFor(() => !MyApplication.RestoreUser, "the sync after signing in");
-        }
-
         // The rows of a list as the launcher prints them.
         public static string[] Rows(string list) => Device.Run(() =>
         {
@@ -98,7 +83,7 @@ namespace MelviTix.Tests
             other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
             other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
 
-            Session.SignIn(user, stay: true);
+            SignIn(user);
             Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019");
             Assert.Equal("Anna", UserRepository.GetUser(user).NickName);
             WaitFor(() => Device.Notifications.Count == 1, "the reminders after the pull");
@@ -122,7 +107,7 @@ namespace MelviTix.Tests
         public void AfterTheNetworkComesBackTheAppCatchesUp()
         {
             var user = RegisterUser();
-            Session.SignIn(user);
+            SignIn(user, stay: false);
             using var other = new OtherDevice(user);
             Network(false);
             try
@@ -151,7 +136,7 @@ namespace MelviTix.Tests
         public void ServerPushesReachTheApp()
         {
             var user = RegisterUser();
-            Session.SignIn(user);
+            SignIn(user, stay: false);
             Assert.True(View("norentalitemheaderview").IsShown);
             using var other = new OtherDevice(user);
             other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
@@ -172,7 +157,7 @@ namespace MelviTix.Tests
                 other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
                 other.Put("AddRentalItem", other.Item("r2", "c1", "House", DateTime.Today.AddDays(30)));
             }
-            Session.SignIn(user, stay: true);
+            SignIn(user);
             WaitFor(() => Device.Notifications.Any(), "the reminder");
             var (id, reminder) = Device.Notifications.Single();
             Assert.Equal("Omar Hassan", reminder.ContentTitle);
