@@ -6,7 +6,6 @@ using Android.Graphics.Drawables;
 using Android.Host;
 using Android.Views;
 using Android.Widget;
-using DSoft.Messaging;
 using MelviTix.DAL;
 using Plugin.Connectivity;
 using SkiaSharp;
