@@ -94,11 +94,11 @@ namespace MelviTix.Tests
             return user;
         }
 
-        // A user with a password account on the server, made as registration step 2 makes it.
-        public static string RegisterUser(string password = "secret12")
+        // A user (a new name unless given) with the password account "secret12" on the server, made as registration step 2 makes it.
+        public static string RegisterUser(string name = null)
         {
-            var name = "user" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var body = $"{{\"UserName\":\"{name}\",\"Password\":\"{password}\",\"ConfirmPassword\":\"{password}\",\"Email\":\"{name}@example.com\"}}";
+            name ??= "user" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var body = $"{{\"UserName\":\"{name}\",\"Password\":\"secret12\",\"ConfirmPassword\":\"secret12\"}}";
             using var http = new HttpClient();
             http.PostAsync(Server + "api/Account/Register", new StringContent(body, Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
             return name;

@@ -62,12 +62,6 @@ namespace MelviTix.Tests
         static string Email() => "r" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
         static bool Shown(string id) => Device.Run(() => View(id).IsShown);
 
-        static void Register(string name, string password)
-        {
-            using var http = new HttpClient();
-            http.PostAsync(AppHost.Server + "api/Account/Register", new StringContent($"{{\"UserName\":\"{name}\",\"Password\":\"{password}\",\"ConfirmPassword\":\"{password}\"}}", Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
-        }
-
         static bool SignsIn(string name, string password)
         {
             using var http = new HttpClient();
@@ -125,7 +119,7 @@ namespace MelviTix.Tests
         {
             var email = Email();
             var taken = Email();
-            Register(taken, "secret12");
+            RegisterUser(taken);
             OpenRegistration();
             TypeEmail(email, true);
             TypeEmail("someone@example", false);
@@ -142,13 +136,13 @@ namespace MelviTix.Tests
 
             Mailbox.Confirm(email, () => Click("verifybtn"));
             WaitForScreen("RegisterStep2Activity");
-            Register(email, "other12");
+            RegisterUser(email);
             Type("passwordedit", "secret1");
             Type("confirmpasswordedit", "secret1");
             Click("continueBtn");
             WaitForSnackbar($"Name {email} is already taken.");
             Assert.Equal("RegisterStep2Activity", Screen);
-            Assert.True(SignsIn(email, "other12"));
+            Assert.True(SignsIn(email, "secret12"));
         }
 
         // Jobs 19-21: step 3 (reached here through Google, job 18): an avatar from the gallery, then the camera; an unknown place
@@ -209,7 +203,7 @@ namespace MelviTix.Tests
         public void ForgotPasswordResetsThePasswordOnceTheLinkIsClicked()
         {
             var email = Email();
-            Register(email, "secret12");
+            RegisterUser(email);
             FreshStart();
             WaitForScreen("WelcomeActivity");
             Click("ForgotPassword");

@@ -49,7 +49,5 @@ namespace DSoft.Messaging
             foreach (var h in targets)
                 h.EventAction(evt.Sender, evt);
         }
-
-        public static void PostEvent(string eventId) => Default.Post(eventId);
     }
 }

@@ -9,23 +9,49 @@ namespace MelviTix.Helpers
     /// </summary>
     public static class SharedPrefsHelper
     {
-        static ISharedPreferences Prefs => MyApplication.Preference;
+        static ISharedPreferences Prefs
+        {
+            get { return MyApplication.Preference; }
+        }
 
-        public static string Getsharedpref(string key) => Prefs.GetString(key, null);
+        public static string Getsharedpref(string key)
+        {
+            return Prefs.GetString(key, null);
+        }
 
-        public static bool GetBoolsharedpref(string key) => Prefs.GetBoolean(key, false);
+        public static bool GetBoolsharedpref(string key)
+        {
+            return Prefs.GetBoolean(key, false);
+        }
 
-        public static int GetIntsharedpref(string key) => Prefs.GetInt(key, 0);
+        public static int GetIntsharedpref(string key)
+        {
+            return Prefs.GetInt(key, 0);
+        }
 
-        public static void Savesharedpref(string key, string value) => Prefs.Edit().PutString(key, value).Apply();
+        public static void Savesharedpref(string key, string value)
+        {
+            Prefs.Edit().PutString(key, value).Apply();
+        }
 
-        public static void SaveBoolsharedpref(string key, bool value) => Prefs.Edit().PutBoolean(key, value).Apply();
+        public static void SaveBoolsharedpref(string key, bool value)
+        {
+            Prefs.Edit().PutBoolean(key, value).Apply();
+        }
 
-        public static void SaveIntsharedpref(string key, int value) => Prefs.Edit().PutInt(key, value).Apply();
+        public static void SaveIntsharedpref(string key, int value)
+        {
+            Prefs.Edit().PutInt(key, value).Apply();
+        }
 
-        public static void SaveDatesharedpref(string key, DateTime value) =>
+        public static void SaveDatesharedpref(string key, DateTime value)
+        {
             Savesharedpref(key, value.ToString("o", CultureInfo.InvariantCulture));
+        }
 
-        public static void Removesharedpref(string key) => Prefs.Edit().Remove(key).Apply();
+        public static void Removesharedpref(string key)
+        {
+            Prefs.Edit().Remove(key).Apply();
+        }
     }
 }

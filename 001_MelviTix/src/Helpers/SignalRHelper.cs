@@ -21,45 +21,81 @@ namespace MelviTix.Helpers
         static async Task<T> Invoke<T>(string method, params object[] args)
         {
             if (!NetworkLibrary.CheckProxy() || MyApplication.Hubclient.State != ConnectionState.Connected)
+            {
                 return default(T);
+            }
             return await MyApplication.Proxy.Invoke<T>(method, args).ConfigureAwait(false);
         }
 
-        public static Task UpdateUserDetails() => Invoke<object>("UpdateUserDetails", UserRepository.GetUser(MyApplication.UserName));
+        public static Task UpdateUserDetails()
+        {
+            return Invoke<object>("UpdateUserDetails", UserRepository.GetUser(MyApplication.UserName));
+        }
 
-        public static Task AddContact(Contact contact) => Invoke<object>("AddContact", contact);
+        public static Task AddContact(Contact contact)
+        {
+            return Invoke<object>("AddContact", contact);
+        }
 
-        public static Task AddRentalItem(RentalItem rentalItem) => Invoke<object>("AddRentalItem", rentalItem);
+        public static Task AddRentalItem(RentalItem rentalItem)
+        {
+            return Invoke<object>("AddRentalItem", rentalItem);
+        }
 
-        public static Task<object> SendFeedback(RegisterModel feedback) => Invoke<object>("SendFeedback", feedback);
+        public static Task<object> SendFeedback(RegisterModel feedback)
+        {
+            return Invoke<object>("SendFeedback", feedback);
+        }
 
-        public static async Task GetUser() => SaveUser(await Invoke<User>("GetUser").ConfigureAwait(false));
+        public static async Task GetUser()
+        {
+            SaveUser(await Invoke<User>("GetUser").ConfigureAwait(false));
+        }
 
-        public static async Task GetContactList() => SaveContacts(await Invoke<List<Contact>>("GetContactList").ConfigureAwait(false));
+        public static async Task GetContactList()
+        {
+            SaveContacts(await Invoke<List<Contact>>("GetContactList").ConfigureAwait(false));
+        }
 
-        public static async Task GetRentalItemList() => SaveRentalItems(await Invoke<List<RentalItem>>("GetRentalItemList").ConfigureAwait(false));
+        public static async Task GetRentalItemList()
+        {
+            SaveRentalItems(await Invoke<List<RentalItem>>("GetRentalItemList").ConfigureAwait(false));
+        }
 
         // What the hub gives, as an answer or a push (SignalRClient's OnUpdateUser, OnContactList, OnRentalItemList).
         public static void SaveUser(User user)
         {
-            if (user == null) return;
+            if (user == null)
+            {
+                return;
+            }
             UserRepository.SaveUser(user);
             LoginLibrary.RestoreUser(user);
         }
 
         public static void SaveContacts(List<Contact> list)
         {
-            if (list == null) return;
+            if (list == null)
+            {
+                return;
+            }
             foreach (var contact in list.Where(c => !(ContactRepository.GetContact(c.ContactId)?.LastUpdated >= c.LastUpdated)))
+            {
                 ContactRepository.SaveContact(contact);
+            }
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
 
         public static void SaveRentalItems(List<RentalItem> list)
         {
-            if (list == null) return;
+            if (list == null)
+            {
+                return;
+            }
             foreach (var item in list.Where(r => !(RentalItemRepository.GetRentalItem(r.RentalItemId)?.LastUpdated >= r.LastUpdated)))
+            {
                 RentalItemRepository.SaveRentalItem(item);
+            }
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
     }

@@ -240,7 +240,7 @@ namespace Android.Gms.Location.Places.UI
 
 namespace Android.Gms.Analytics
 {
-    // Hits are kept, not sent.
+    // Nothing is sent.
     public sealed class GoogleAnalytics : Java.Lang.Object
     {
         static readonly GoogleAnalytics instance = new GoogleAnalytics();
@@ -252,12 +252,13 @@ namespace Android.Gms.Analytics
 
     public class Tracker : Java.Lang.Object
     {
-        public string ScreenName { get; private set; }
-        public List<IDictionary<string, string>> Hits { get; } = new List<IDictionary<string, string>>();
+        public void SetScreenName(string screenName)
+        {
+        }
 
-        public void SetScreenName(string screenName) => ScreenName = screenName;
-
-        public void Send(IDictionary<string, string> hit) => Hits.Add(new Dictionary<string, string>(hit) { ["&cd"] = ScreenName });
+        public void Send(IDictionary<string, string> hit)
+        {
+        }
     }
 
     public class HitBuilders : Java.Lang.Object

@@ -224,7 +224,7 @@ namespace Android.Host
             else if (itemId == Android.Resource.Id.Home && toolbar != null)
                 toolbar.NavigationAction();
             else
-                a.OnOptionsItemSelected(new MenuItem(itemId, null));
+                a.OnOptionsItemSelected(new MenuItem(itemId));
         });
 
         // The views of a tree, in tree order.

@@ -113,7 +113,7 @@ namespace Android.Views
             foreach (var item in XDocument.Load(Resources.Instance.XmlFile("menu", menuRes)).Descendants().Where(x => x.Name.LocalName == "item"))
             {
                 var attrs = new AttributeSet(item);
-                var menuItem = new MenuItem(attrs["id"] == null ? View.NoId : Resources.Instance.Ref(attrs["id"]), attrs["title"] == null ? null : Resources.Instance.Text(attrs["title"]));
+                var menuItem = new MenuItem(attrs["id"] == null ? View.NoId : Resources.Instance.Ref(attrs["id"]));
                 menuItem.SetChecked(attrs["checked"] == "true");
                 menu.Items.Add(menuItem);
             }

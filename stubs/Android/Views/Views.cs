@@ -114,7 +114,6 @@ namespace Android.Views
     public interface IMenuItem : IJavaObject
     {
         int ItemId { get; }
-        Java.Lang.ICharSequence TitleFormatted { get; }
         bool IsChecked { get; }
         IMenuItem SetChecked(bool @checked);
     }
@@ -141,14 +140,12 @@ namespace Android.Views
 
     sealed class MenuItem : Java.Lang.Object, IMenuItem
     {
-        public MenuItem(int id, string title)
+        public MenuItem(int id)
         {
             ItemId = id;
-            TitleFormatted = new Java.Lang.String(title ?? "");
         }
 
         public int ItemId { get; }
-        public Java.Lang.ICharSequence TitleFormatted { get; }
         public bool IsChecked { get; private set; }
 
         public IMenuItem SetChecked(bool @checked)

@@ -35,13 +35,9 @@ namespace Android.Text
         {
             Text = text;
             Start = start;
-            BeforeCount = before;
-            AfterCount = after;
         }
 
         public IEnumerable<char> Text { get; }
         public int Start { get; }
-        public int BeforeCount { get; }
-        public int AfterCount { get; }
     }
 }

@@ -29,11 +29,12 @@ namespace Android.Widget
         public virtual string Text { get; set; } = "";
 
         public virtual InputTypes InputType { get; set; } = InputTypes.ClassText;
-        public Color CurrentTextColor { get; private set; }
 
         public event EventHandler<EditorActionEventArgs> EditorAction;
 
-        public virtual void SetTextColor(Color color) => CurrentTextColor = color;
+        public virtual void SetTextColor(Color color)
+        {
+        }
 
         public virtual void OnEditorAction(ImeAction actionCode)
             => EditorAction?.Invoke(this, new EditorActionEventArgs(false, actionCode, null));
@@ -73,13 +74,10 @@ namespace Android.Widget
         {
         }
 
-        public int SelectionStart { get; private set; }
-
         public virtual void SetSelection(int index)
         {
             if (index < 0 || index > Text.Length)
                 throw new Java.Lang.RuntimeException($"setSelection({index}) out of range");
-            SelectionStart = index;
         }
     }
 
