@@ -197,8 +197,9 @@ namespace MelviTix.Tests
             WaitFor(() => UserRepository.GetUser(account)?.Location == "Riyadh", "the profile from the server");
         }
 
-        // Jobs 22, 23: no token for an unknown user; a known one types the new password twice (a mismatch says so); an unconfirmed
-        // link times out and the form starts again; the clicked link resets the password and signs in.
+        // Jobs 22, 23: Continue waits for a user name; no token for an unknown user; a known one types the new password twice
+        // (a mismatch says so); an unconfirmed link times out and the form starts again; the clicked link resets the password
+        // and signs in.
         [Fact]
         public void ForgotPasswordResetsThePasswordOnceTheLinkIsClicked()
         {
@@ -208,6 +209,8 @@ namespace MelviTix.Tests
             WaitForScreen("WelcomeActivity");
             Click("ForgotPassword");
             WaitForScreen("ForgotPasswordActivity");
+            Type("melviTixedit", "abc");
+            Assert.False(Enabled("resetbtn"));
             Type("melviTixedit", Email());
             Click("resetbtn");
             WaitForSnackbar("The password reset could not be started.");

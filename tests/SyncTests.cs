@@ -146,7 +146,8 @@ namespace MelviTix.Tests
             Assert.Equal("Anna", UserRepository.GetUser(user).NickName);
         }
 
-        // Job 7: an item within its notify days raises one reminder (not again on the alarm or the next sync); tapping it opens the item.
+        // Job 7: each item within its notify days raises one reminder (not again on the alarm or the next sync); tapping one
+        // opens its own item and dismisses only that reminder.
         [Fact]
         public void ADueItemRaisesOneReminderThatOpensTheItem()
         {
@@ -154,24 +155,25 @@ namespace MelviTix.Tests
             using (var other = new OtherDevice(user))
             {
                 other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
+                other.Put("AddContact", other.Contact("c2", "Lina Saleh"));
                 other.Put("AddRentalItem", other.Item("r1", "c1", "Flat", Due));
+                other.Put("AddRentalItem", other.Item("r3", "c2", "Shop", Due.AddDays(1)));
                 other.Put("AddRentalItem", other.Item("r2", "c1", "House", DateTime.Today.AddDays(30)));
             }
             SignIn(user);
-            WaitFor(() => Device.Notifications.Any(), "the reminder");
-            var (id, reminder) = Device.Notifications.Single();
-            Assert.Equal("Omar Hassan", reminder.ContentTitle);
+            WaitFor(() => Device.Notifications.Count == 2, "the reminders");
+            var (id, reminder) = Device.Posted.First();
             Assert.Equal("A rental ends soon.", reminder.ContentText);
 
             Device.PressNotification(id);
             WaitForScreen("RentalItemDetailActivity");
-            Assert.Equal("Flat", View<TextView>("rentalitemdetail_detail_rentaltype").Text);
-            Assert.Empty(Device.Notifications);
+            Assert.Equal(reminder.ContentTitle == "Omar Hassan" ? "Flat" : "Shop", View<TextView>("rentalitemdetail_detail_rentaltype").Text);
+            Assert.Equal(new[] { Device.Posted.Last().Id }, Device.Notifications.Keys);
 
             Device.Alarms.Single().Operation.Send();
             Device.WaitIdle();
             Restart();
-            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019", "House | Omar Hassan | " + DateTime.Today.AddDays(30).ToString("dd/MM/yyyy"));
+            Session.WaitForRows("rentalitemrecyclerView", "Flat | Omar Hassan | 20/03/2019", "House | Omar Hassan | " + DateTime.Today.AddDays(30).ToString("dd/MM/yyyy"), "Shop | Lina Saleh | 21/03/2019");
             Assert.False(Device.WaitFor(() => Device.Notifications.Any(), 1000));
         }
     }

@@ -90,7 +90,7 @@ namespace MelviTix.Notifications
             stackBuilder.AddNextIntent(resultIntent);
             //Get the Pending Intent
             PendingIntent resultPendingIntent =
-                      stackBuilder.GetPendingIntent(0, (int)PendingIntentFlags.UpdateCurrent);
+                      stackBuilder.GetPendingIntent(rentalitem.RentalItemInt, (int)PendingIntentFlags.UpdateCurrent);
             Bitmap intentIcon = BitmapFactory.DecodeResource(Application.Context.Resources, Resource.Drawable.icon);
             
             NotificationCompat.Builder builder = new Android.Support.V7.App.NotificationCompat.Builder(Application.Context)
