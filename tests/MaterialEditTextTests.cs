@@ -155,6 +155,8 @@ namespace MelviTix.Tests
             Assert.Equal((1f, 10), (field.CurrentBottomLines, field.PaddingBottom));
             field.ValidateWith(new Required());
             Assert.Equal((2f, 20), (field.CurrentBottomLines, field.PaddingBottom));
+            field.Error = "Set\nby the\ncaller";
+            Assert.Equal(("Set\nby the\ncaller", 3f, 30), (field.Error, field.CurrentBottomLines, field.PaddingBottom));
         }
 
         [Theory, MemberData(nameof(Controls))]

@@ -1,6 +1,6 @@
 // Stand-in for the Java side of the 002 binding (com.ixnenia.materialedittext): the two text-field controls,
-// sharing one implementation. Their managed peer, the EditText stand-in, holds the text, error, hint, focus,
-// colours and paddings; nothing is drawn.
+// sharing one implementation. They keep TextView's error, which they override; their managed peer, the EditText
+// stand-in, holds the text, hint, focus, colours and paddings; nothing is drawn.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -39,7 +39,7 @@ namespace com.ixnenia.materialedittext
         METLengthChecker lengthChecker;
         Typeface accentTypeface;
         object iconLeft, iconRight;
-        string floatingLabelText, helperText;
+        string floatingLabelText, helperText, error;
         int floatingLabel, floatingLabelTextSize = 12, floatingLabelPadding = 8, bottomTextSize = 12, minBottomTextLines, minCharacters, maxCharacters;
         int innerPaddingLeft, innerPaddingTop, innerPaddingRight, innerPaddingBottom;
         int baseColor = unchecked((int)0xFF000000), errorColor = unchecked((int)0xFFE7492E);
@@ -77,7 +77,7 @@ namespace com.ixnenia.materialedittext
             var peer = Peer;
             floatingLabelFraction = floatingLabel != FLOATING_LABEL_NONE && (floatingLabelAlwaysShown || Text.Length > 0) ? 1 : 0;
             focusFraction = peer.IsFocused ? 1 : 0;
-            var bottomText = !string.IsNullOrEmpty(peer.Error) ? peer.Error : helperTextAlwaysShown || peer.IsFocused ? helperText : null;
+            var bottomText = !string.IsNullOrEmpty(error) ? error : helperTextAlwaysShown || peer.IsFocused ? helperText : null;
             currentBottomLines = Math.Max(minBottomTextLines, string.IsNullOrEmpty(bottomText) ? 0 : bottomText.Split('\n').Length);
             peer.SetPadding(innerPaddingLeft + (iconLeft == null ? 0 : IconOuterWidth),
                 innerPaddingTop + (floatingLabel == FLOATING_LABEL_NONE ? 0 : floatingLabelTextSize + floatingLabelPadding),
@@ -94,9 +94,12 @@ namespace com.ixnenia.materialedittext
 
         bool Check(METValidator validator, string text) => (bool)JNIEnv.CallJavaMethod(validator, "isValid", "(Ljava/lang/CharSequence;Z)Z", text, text.Length == 0);
 
-        void SetError(string error)
+        // TextView's error, overridden to take its lines at the bottom.
+        public string getError() => error;
+
+        public void setError(string error)
         {
-            Peer.Error = error;
+            this.error = error;
             Refresh();
         }
 
@@ -201,14 +204,14 @@ namespace com.ixnenia.materialedittext
                     valid = false;
                     error = (string)JNIEnv.CallJavaMethod(validator, "getErrorMessage", "()Ljava/lang/String;");
                 }
-            SetError(error);
+            setError(error);
             return valid;
         }
 
         public bool validateWith(METValidator validator)
         {
             var valid = Check(validator, Text);
-            SetError(valid ? null : (string)JNIEnv.CallJavaMethod(validator, "getErrorMessage", "()Ljava/lang/String;"));
+            setError(valid ? null : (string)JNIEnv.CallJavaMethod(validator, "getErrorMessage", "()Ljava/lang/String;"));
             return valid;
         }
     }
