@@ -77,12 +77,14 @@ namespace MelviTix.Tests
 
         public static void WaitForScreen(string activity) => WaitFor(() => Screen == activity, activity + " (on " + Screen + ")");
 
-        // Signs in on a new device as a user does (a new user unless one is given), "stay signed in" on or off, then waits for
-        // the sync that pulls the user's data (it clears RestoreUser when done), as what is saved before the hub connects is not sent.
-        public static string SignIn(string user = null, bool stay = true)
+        // Signs in on a new device (or, fresh off, at this one's Welcome screen) as a user does (a new user unless one is given),
+        // "stay signed in" on or off, then waits for the sync that pulls the user's data (it clears RestoreUser when done), as
+        // what is saved before the hub connects is not sent.
+        public static string SignIn(string user = null, bool stay = true, bool fresh = true)
         {
             user ??= RegisterUser();
-            FreshStart();
+            if (fresh)
+                FreshStart();
             WaitForScreen("WelcomeActivity");
             if (stay)
                 Click("SaveDataSwitch");

@@ -137,11 +137,20 @@ namespace MelviTix.Tests
                 Drawer(item, screen);
         }
 
-        // Job 41: log out asks first; Cancel keeps the session, Log out clears it and Welcome shows its form, also after a restart.
+        // Job 41: log out asks first; Cancel keeps the session, Log out clears it and Welcome shows its form, also after a restart;
+        // the next user of the device sees none of the last one's data and has a hub connection of its own.
         [Fact]
         public void LogoutAsksThenClearsTheSession()
         {
-            SignIn();
+            var user = RegisterUser();
+            using (var other = new OtherDevice(user))
+            {
+                other.Put("UpdateUserDetails", new { UserName = user, NickName = "Anna" });
+                other.Put("AddContact", other.Contact("c1", "Omar Hassan"));
+            }
+            SignIn(user);
+            WaitFor(() => ContactRepository.GetContacts().Count == 1, "the contact");
+            var connection = SignalR.SignalRClient.Instance.HubConnection.ConnectionId;
             Drawer("nav_settings", "SettingsActivity");
             foreach (var answer in new[] { DialogButtonType.Negative, DialogButtonType.Positive })
             {
@@ -151,9 +160,15 @@ namespace MelviTix.Tests
             }
             WaitForScreen("WelcomeActivity");
             Assert.Null(Helpers.SharedPrefsHelper.Getsharedpref("AccessToken"));
+            Assert.Null(MyApplication.NickName);
             Restart();
             Assert.Equal("WelcomeActivity", Screen);
             Assert.True(View("LoginButton").IsShown);
+
+            SignIn(stay: false, fresh: false);
+            Assert.Empty(ContactRepository.GetContacts());
+            Assert.True(string.IsNullOrEmpty(Text("mynickname")));
+            Assert.NotEqual(connection, SignalR.SignalRClient.Instance.HubConnection.ConnectionId);
         }
 
         // Job 42: the first Back only says how to leave; the second ends the app.
