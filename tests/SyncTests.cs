@@ -39,7 +39,7 @@ namespace MelviTix.Tests
         }
 
         public void Put(string method, object value) => proxy.Invoke(method, value).Wait();
-        public JArray Get(string method) => proxy.Invoke<JArray>(method).Result;
+        public JToken Get(string method) => proxy.Invoke<JToken>(method).Result;
         public JToken Find(string method, string key, string id) => Get(method).FirstOrDefault(x => (string)x[key] == id);
 
         public object Contact(string id, string name, string mobile = null, string gender = null)
@@ -73,7 +73,8 @@ namespace MelviTix.Tests
         static readonly DateTime Due = new DateTime(2019, 3, 20);
 
         // Job 4: a signed-in (restored) user pulls user, contacts and items; a saved session pushes the user, then pulls (and
-        // runs the reminders); the first run after registration pushes the user, once.
+        // runs the reminders); the first run after registration pushes the user, once. A start that pushes an older profile
+        // than the server's keeps the server's, here and there.
         [Fact]
         public void SyncPullsForARestoredUserAndPushesTheUserOtherwise()
         {
@@ -99,6 +100,12 @@ namespace MelviTix.Tests
             Restart();
             WaitFor(() => !SharedPrefsHelper.GetBoolsharedpref("FirstRun"), "the first run done");
             Assert.Equal(2, other.UserPushes);
+
+            SignalR.SignalRClient.Instance.HubConnection.Stop();
+            other.Put("UpdateUserDetails", new { UserName = user, NickName = "Bea", LastUpdated = DateTime.UtcNow });
+            Restart();
+            WaitFor(() => UserRepository.GetUser(user).NickName == "Bea", "the server's newer profile");
+            Assert.Equal("Bea", (string)other.Get("GetUser")["NickName"]);
         }
 
         // Job 5: the network goes away (the hub's requests break) and comes back: the hub reconnects and the app syncs again,

@@ -42,7 +42,7 @@ namespace Server
                 return true;
             }
 
-            static DateTime Stamp(JObject o) =>
+            public static DateTime Stamp(JObject o) =>
                 DateTime.TryParse((string)o["LastUpdated"], CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out var t) ? t : DateTime.MinValue;
         }
 
@@ -125,10 +125,12 @@ namespace Server
             switch (((string)call["M"])?.ToLowerInvariant())
             {
                 case "updateuserdetails":
+                    // As contacts and items: an older profile does not overwrite a newer one, which goes back to the caller.
                     if (arg != null)
                     {
-                        lock (d) d.Profile = arg;
-                        Push("UpdateUser", arg, others);
+                        JObject kept;
+                        lock (d) kept = d.Profile = d.Profile == null || UserData.Stamp(arg) >= UserData.Stamp(d.Profile) ? arg : d.Profile;
+                        Push("UpdateUser", kept, kept == arg ? others : null);
                     }
                     result = arg != null;
                     break;

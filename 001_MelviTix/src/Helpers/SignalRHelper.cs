@@ -65,7 +65,7 @@ namespace MelviTix.Helpers
         // What the hub gives, as an answer or a push (SignalRClient's OnUpdateUser, OnContactList, OnRentalItemList).
         public static void SaveUser(User user)
         {
-            if (user == null)
+            if (user == null || UserRepository.GetUser(user.UserName)?.LastUpdated > user.LastUpdated)
             {
                 return;
             }
