@@ -1,4 +1,4 @@
-// Stand-in for Android's android.widget.TextView error, hint, text colours and single line (Mono.Android binding), as the 002 binding's Java side uses them: plain state.
+// Stand-in for Android's android.widget.TextView error, hint, text colours and single line (Mono.Android binding), as the 002 binding's Java side uses them: plain state, the error reaching the binding's Java side.
 using Android.Content.Res;
 using Android.Runtime;
 
@@ -22,6 +22,7 @@ namespace Android.Widget
         }
 
         object JavaSide => JNIEnv.GetJavaObject(Handle) is object java && java != this ? java : null;
+
         public string Hint { get; set; }
         public ColorStateList TextColors { get; private set; }
         public ColorStateList HintTextColors { get; private set; }
