@@ -79,9 +79,14 @@ namespace MelviTix.Helpers
             {
                 return;
             }
-            foreach (var contact in list.Where(c => !(ContactRepository.GetContact(c.ContactId)?.LastUpdated >= c.LastUpdated)))
+            // One check-and-save at a time: an answer and its push carry the same rows, and a row saved meanwhile (such as a
+            // reminded item's Notified) must not be overwritten by a copy checked before it.
+            lock (Database.Connection)
             {
-                ContactRepository.SaveContact(contact);
+                foreach (var contact in list.Where(c => !(ContactRepository.GetContact(c.ContactId)?.LastUpdated >= c.LastUpdated)))
+                {
+                    ContactRepository.SaveContact(contact);
+                }
             }
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
@@ -92,9 +97,12 @@ namespace MelviTix.Helpers
             {
                 return;
             }
-            foreach (var item in list.Where(r => !(RentalItemRepository.GetRentalItem(r.RentalItemId)?.LastUpdated >= r.LastUpdated)))
+            lock (Database.Connection)
             {
-                RentalItemRepository.SaveRentalItem(item);
+                foreach (var item in list.Where(r => !(RentalItemRepository.GetRentalItem(r.RentalItemId)?.LastUpdated >= r.LastUpdated)))
+                {
+                    RentalItemRepository.SaveRentalItem(item);
+                }
             }
             EventHelper.TriggerDataUpdate("DataUpdate");
         }
