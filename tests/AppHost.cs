@@ -39,7 +39,8 @@ namespace MelviTix.Tests
         }
 
         // The first start on a new device: no saved settings, an empty database. The app's static hub connection is
-        // stopped, as a new process would not have it, and the device is a new folder, so that what the last test's
+        // stopped, as a new process would not have it (without the app's reconnect on Closed, which would start it again
+        // a second later, in the middle of the next sign-in), and the device is a new folder, so that what the last test's
         // app still does in the background touches none of this one's (its token goes first, so a reconnect it has pending
         // gets no one's data).
         public static void FreshStart()
@@ -47,7 +48,11 @@ namespace MelviTix.Tests
             if (started)
             {
                 MyApplication.AccessToken = null;
-                SignalR.SignalRClient.Instance.HubConnection.Stop();
+                var hub = SignalR.SignalRClient.Instance;
+                var closed = (Action)Delegate.CreateDelegate(typeof(Action), hub, "_hubConnection_Closed");
+                hub.HubConnection.Closed -= closed;
+                hub.HubConnection.Stop();
+                hub.HubConnection.Closed += closed;
                 var db = (SQLite.SQLiteConnection)app.GetType("MelviTix.DAL.Database").GetProperty("Connection").GetValue(null);
                 db.DeleteAll<Models.RentalItem>();
                 db.DeleteAll<Models.Contact>();
