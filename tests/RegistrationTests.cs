@@ -65,7 +65,8 @@ namespace MelviTix.Tests
         static bool SignsIn(string name, string password)
         {
             using var http = new HttpClient();
-            return http.PostAsync(AppHost.Server + "token", new StringContent($"grant_type=password&username={Uri.EscapeDataString(name)}&password={password}")).Result.IsSuccessStatusCode;
+            var form = new FormUrlEncodedContent(new Dictionary<string, string> { ["grant_type"] = "password", ["username"] = name, ["password"] = password });
+            return http.PostAsync(AppHost.Server + "token", form).Result.IsSuccessStatusCode;
         }
 
         // A countdown's last second: the screen's own counter of the seconds left.

@@ -30,7 +30,7 @@ namespace MelviTix.Tests
         {
             User = user;
             using var http = new HttpClient();
-            var body = http.PostAsync(AppHost.Server + "token", new StringContent("grant_type=password&username=" + user + "&password=secret12")).Result;
+            var body = http.PostAsync(AppHost.Server + "token", new StringContent("grant_type=password&username=" + user + "&password=secret12", System.Text.Encoding.UTF8, "application/x-www-form-urlencoded")).Result;
             hub.CookieContainer = new CookieContainer();
             hub.CookieContainer.Add(new System.Uri(AppHost.Server), new Cookie("BearerToken", (string)JObject.Parse(body.Content.ReadAsStringAsync().Result)["access_token"]));
             proxy = hub.CreateHubProxy("MelviTixHub");

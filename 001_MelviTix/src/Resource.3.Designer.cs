@@ -1187,8 +1187,6 @@ namespace MelviTix {
 			
 			public const int hijri_switch = 2131427655;
 			
-			public const int homee = 2131427656;
-			
 			public const int imageView_left = 2131427657;
 			
 			public const int licenseDescription = 2131427658;

@@ -1278,6 +1278,9 @@ namespace MelviTix
 			// aapt resource value: 0x7f090127
 			public const int yes = 2131296551;
 			
+			// aapt resource value: 0x7f090128
+			public const int incorrectnotifydays = 2131296552;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

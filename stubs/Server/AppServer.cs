@@ -45,9 +45,12 @@ namespace Server
                 return Json(new { access_token = t, token_type = "bearer", expires_in = 1209599, userName = user });
             }
 
+            // An OAuth 2 token request is a form (application/x-www-form-urlencoded); another body is not read.
             app.MapPost("/token", async (HttpRequest r) =>
             {
-                var f = await Form(r);
+                if (!r.HasFormContentType)
+                    return Json(new { error = "invalid_request" }, 400);
+                var f = await r.ReadFormAsync();
                 if ((string)f["grant_type"] != "password")
                     return Json(new { error = "unsupported_grant_type" }, 400);
                 string user = f["username"];
@@ -175,7 +178,7 @@ namespace Server
         static IResult Html(string text, int status = 200) =>
             Results.Content($"<!DOCTYPE html><html><body><p>{text}</p></body></html>", "text/html", Encoding.UTF8, status);
 
-        // The app posts forms as text/plain, which ReadFormAsync refuses, so the body is parsed whatever its type.
+        // The hub's sends are forms; the body is parsed whatever its type.
         internal static async Task<Dictionary<string, StringValues>> Form(HttpRequest r) =>
             QueryHelpers.ParseQuery(await new StreamReader(r.Body).ReadToEndAsync());
 

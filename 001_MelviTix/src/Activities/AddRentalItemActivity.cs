@@ -203,8 +203,17 @@ namespace MelviTix.Activities
 
             var intent = new Intent(this, typeof(AddContactActivity));
             intent.PutExtra("rentalitemid", _rentalitemobj.RentalItemId);
-            var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-            StartActivity(intent, options.ToBundle());
+            // Scene transitions need Lollipop or later; older versions start the activity without
+            // options.
+            if (SdkUtils.HasLollipop())
+            {
+                var options = ActivityOptions.MakeSceneTransitionAnimation(this);
+                StartActivity(intent, options.ToBundle());
+            }
+            else
+            {
+                StartActivity(intent);
+            }
         }
 
         private void LocationBtnClick(object sender, EventArgs e)

@@ -109,11 +109,12 @@ namespace MelviTix.Activities
 			_startorenddate = true;
 			if (MyApplication.HijriCalendar) {
 				// The Hijri and Gregorian dialogs differ only in language and mode. The selectable
-				// years are limited to the ranges given here.
+				// years are limited to the ranges given here; the Gregorian one runs five years past
+				// this year, so present and coming dates can be picked.
 				new HijriCalendarDialog.Builder(this) 
 					.setOnDateSetListener(this) 
 					.setMinMaxHijriYear(1430, 1450)
-					.setMinMaxGregorianYear(2013, 2020)
+					.setMinMaxGregorianYear(2013, DateTime.Today.Year + 5)
 					.setUILanguage(HijriCalendarDialog.Language.Arabic) 
 					.setMode(HijriCalendarDialog.Mode.Hijri) 
 					.show();
@@ -121,7 +122,7 @@ namespace MelviTix.Activities
 				new HijriCalendarDialog.Builder(this) 
 				.setOnDateSetListener(this) 
 				.setMinMaxHijriYear(1430, 1450)
-				.setMinMaxGregorianYear(2013, 2020)
+				.setMinMaxGregorianYear(2013, DateTime.Today.Year + 5)
 				.setUILanguage(HijriCalendarDialog.Language.English) 
 				.setMode(HijriCalendarDialog.Mode.Gregorian) 
 				.show();
@@ -134,7 +135,7 @@ namespace MelviTix.Activities
 				new HijriCalendarDialog.Builder(this) 
 					.setOnDateSetListener(this) 
 					.setMinMaxHijriYear(1430, 1450) 
-					.setMinMaxGregorianYear(2013, 2020) 
+					.setMinMaxGregorianYear(2013, DateTime.Today.Year + 5) 
 					.setUILanguage(HijriCalendarDialog.Language.Arabic) 
 					.setMode(HijriCalendarDialog.Mode.Hijri) 
 					.show();
@@ -142,7 +143,7 @@ namespace MelviTix.Activities
 				new HijriCalendarDialog.Builder(this) 
 				.setOnDateSetListener(this) 
 				.setMinMaxHijriYear(1430, 1450) 
-				.setMinMaxGregorianYear(2013, 2020) 
+				.setMinMaxGregorianYear(2013, DateTime.Today.Year + 5) 
 				.setUILanguage(HijriCalendarDialog.Language.English) 
 				.setMode(HijriCalendarDialog.Mode.Gregorian) 
 				.show();
@@ -170,12 +171,17 @@ namespace MelviTix.Activities
 				Toast.MakeText (this, GetString (Resource.String.incorrectdates), ToastLength.Long).Show ();
 				return;
 			}
+			// The notify days must be a whole number; an empty field or other text is refused the
+			// same way.
+			int notifyDays;
+			if (!int.TryParse (_notifyedit.Text, out notifyDays)) {
+				Toast.MakeText (this, GetString (Resource.String.incorrectnotifydays), ToastLength.Long).Show ();
+				return;
+			}
 
 			_rentalitemobj.StartDate = _startdate;
 			_rentalitemobj.EndDate = _enddate;
-			// Convert.ToInt32 throws on text that is not a number. An empty field yields an empty
-			// string, which also throws rather than giving zero.
-			_rentalitemobj.NotifyDays = Convert.ToInt32 (_notifyedit.Text);
+			_rentalitemobj.NotifyDays = notifyDays;
 			_rentalitemobj.Deleted = false;
 			_rentalitemobj.LastUpdated = DateTime.UtcNow;
 

@@ -101,7 +101,7 @@ namespace MelviTix.Activities
             var id = item.ItemId;
             // Up closes this screen, using the exit transition where supported, instead of going
             // to the welcome screen.
-            if (id == Resource.Id.home)
+            if (id == Android.Resource.Id.Home)
             {
                 SupportFinishAfterTransition();
                 return true;

@@ -181,6 +181,8 @@ namespace MelviTix.Activities
             _contactadapter.SetOnItemLongClickListener(this);
 
             _recyclerView.SetLayoutManager(_linearlm);
+            // Each rebind replaces the listener, so one handles each scroll.
+            _recyclerView.ClearOnScrollListeners();
             _recyclerView.AddOnScrollListener(new RecyclerScrollListener(_fabMenu, _scrollOffset));
             _recyclerView.SetAdapter(_contactadapter);
 
@@ -220,9 +222,9 @@ namespace MelviTix.Activities
             _mainContent.DrawingCacheEnabled = true;
             _mainContent.BuildDrawingCache();
             Bitmap bm = _mainContent.GetDrawingCache(true);
-            Bitmap blurBm = ImageBlur.CreateBlurredImage(this, bm, radius);
+            _blurredbg = ImageBlur.CreateBlurredImage(this, bm, radius);
 
-            _blur.SetImageBitmap(blurBm);
+            _blur.SetImageBitmap(_blurredbg);
             _blur.Visibility = ViewStates.Visible;
         }
 
@@ -281,8 +283,6 @@ namespace MelviTix.Activities
             _navavatar = header.FindViewById<CircleImageView>(Resource.Id.imageView_left);
             
             headerNick.Text = MyApplication.NickName;
-            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, _navavatar, 76).ConfigureAwait(false);
-
             navigationView.NavigationItemSelected += (sender, e) =>
             {
                 // Positions 0 to 4 follow the order of the drawer menu items; ids outside these
@@ -310,6 +310,8 @@ namespace MelviTix.Activities
                 // Closing the drawer fires DrawerClosed, which releases the blur bitmap.
                 _drawerLayout.CloseDrawers();
             };
+
+            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, _navavatar, 76).ConfigureAwait(false);
         }
 
         private void ListItemClicked(int position)

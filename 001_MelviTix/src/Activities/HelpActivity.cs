@@ -152,8 +152,8 @@ namespace MelviTix.Activities
             _mainContent.BuildDrawingCache();
             Bitmap bmp = _mainContent.GetDrawingCache(true);
 
-            var blurred = ImageBlur.CreateBlurredImage(this, bmp, radius);
-            _blur.SetImageBitmap(blurred);
+            _blurredbg = ImageBlur.CreateBlurredImage(this, bmp, radius);
+            _blur.SetImageBitmap(_blurredbg);
             _blur.Visibility = ViewStates.Visible;
 
         }
@@ -275,9 +275,7 @@ namespace MelviTix.Activities
             // NickName.
             nickname.Text = MyApplication.UserName;
 
-            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, avatar, 76).ConfigureAwait(false);
-
-            // The selection handler is attached only after the avatar load finishes.
+            // The selection handler is attached before the avatar loads, so the drawer works at once.
             navigationView.NavigationItemSelected += (sender, e) =>
             {
                 e.MenuItem.SetChecked(true);
@@ -303,6 +301,8 @@ namespace MelviTix.Activities
 
                 _drawerLayout.CloseDrawers();
             };
+
+            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, avatar, 76).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -354,8 +354,15 @@ namespace MelviTix.Activities
             // Clearing the task makes the welcome screen the only activity left, so Back cannot
             // reach signed-in screens.
             welcomeIntent.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
-            var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-            ActivityCompat.StartActivity(this, welcomeIntent, options.ToBundle());
+            if (SdkUtils.HasLollipop())
+            {
+                var options = ActivityOptions.MakeSceneTransitionAnimation(this);
+                ActivityCompat.StartActivity(this, welcomeIntent, options.ToBundle());
+            }
+            else
+            {
+                ActivityCompat.StartActivity(this, welcomeIntent, null);
+            }
         }
     }
 }

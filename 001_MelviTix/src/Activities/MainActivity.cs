@@ -221,6 +221,8 @@ namespace MelviTix.Activities
                 _rentalitemadapter.SetOnItemLongClickListener(this);
 
                 _recyclerView.SetLayoutManager(_linearlm);
+                // Each rebind replaces the listener, so one handles each scroll.
+                _recyclerView.ClearOnScrollListeners();
                 _recyclerView.AddOnScrollListener(new RecyclerScrollListener(FabMenu, _scrollOffset));
                 _recyclerView.SetAdapter(_rentalitemadapter);
 
@@ -238,8 +240,8 @@ namespace MelviTix.Activities
             _mainContent.DrawingCacheEnabled = true;
             _mainContent.BuildDrawingCache();
             Bitmap bmp = _mainContent.GetDrawingCache(true);
-            var blurred = ImageBlur.CreateBlurredImage(this, bmp, radius);
-            _blur.SetImageBitmap(blurred);
+            _blurredbg = ImageBlur.CreateBlurredImage(this, bmp, radius);
+            _blur.SetImageBitmap(_blurredbg);
             _blur.Visibility = ViewStates.Visible;
         }
 
@@ -277,8 +279,15 @@ namespace MelviTix.Activities
             var detailIntent = new Intent(this, typeof(RentalItemDetailActivity));
             // The detail screen gets the item id under the key "rentalitemid".
             detailIntent.PutExtra("rentalitemid", item.RentalItemId);
-            var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-            ActivityCompat.StartActivity(this, detailIntent, options.ToBundle());
+            if (SdkUtils.HasLollipop())
+            {
+                var options = ActivityOptions.MakeSceneTransitionAnimation(this);
+                ActivityCompat.StartActivity(this, detailIntent, options.ToBundle());
+            }
+            else
+            {
+                ActivityCompat.StartActivity(this, detailIntent, null);
+            }
         }
         /// <summary>
         /// A long press vibrates for 300 ms and then opens the same detail screen as a tap.
@@ -289,8 +298,15 @@ namespace MelviTix.Activities
 
             var detailIntent = new Intent(this, typeof(RentalItemDetailActivity));
             detailIntent.PutExtra("rentalitemid", item.RentalItemId);
-            var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-            ActivityCompat.StartActivity(this, detailIntent, options.ToBundle());
+            if (SdkUtils.HasLollipop())
+            {
+                var options = ActivityOptions.MakeSceneTransitionAnimation(this);
+                ActivityCompat.StartActivity(this, detailIntent, options.ToBundle());
+            }
+            else
+            {
+                ActivityCompat.StartActivity(this, detailIntent, null);
+            }
         }
       
 
@@ -325,8 +341,7 @@ namespace MelviTix.Activities
 
             nickname.Text       = MyApplication.NickName;
            
-            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, _navavatar, 76).ConfigureAwait(false);
-            // The selection handler is attached only after the avatar load finishes.
+            // The selection handler is attached before the avatar loads, so the drawer works at once.
             navigationView.NavigationItemSelected += (sender, e) =>
             {
                 e.MenuItem.SetChecked(true);
@@ -351,6 +366,8 @@ namespace MelviTix.Activities
                 }
                 _drawerLayout.CloseDrawers();
             };
+
+            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, _navavatar, 76).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -402,8 +419,15 @@ namespace MelviTix.Activities
             // ClearTask together with NewTask empties the back stack, so Back from the welcome
             // screen cannot return to signed-in screens.
             welcomeIntent.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
-            var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-            ActivityCompat.StartActivity(this, welcomeIntent, options.ToBundle());
+            if (SdkUtils.HasLollipop())
+            {
+                var options = ActivityOptions.MakeSceneTransitionAnimation(this);
+                ActivityCompat.StartActivity(this, welcomeIntent, options.ToBundle());
+            }
+            else
+            {
+                ActivityCompat.StartActivity(this, welcomeIntent, null);
+            }
         }
 
         protected override void OnResume()

@@ -219,6 +219,9 @@ namespace MelviTix.Activities
                 _rentalitemobj.Deleted = true;
                 _rentalitemobj.LastUpdated = DateTime.UtcNow;
                 RentalItemRepository.SaveRentalItem(_rentalitemobj);
+
+                // Tells listeners that local data changed, so other views can refresh.
+                EventHelper.TriggerDataUpdate("DataUpdate");
             }
 
             // Navigation starts before the server calls, so the user leaves this screen without

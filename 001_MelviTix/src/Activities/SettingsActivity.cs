@@ -197,7 +197,9 @@ namespace MelviTix.Activities
         /// </summary>
         private List<string> LoadCountries()
         {
-            var countryJson = new StreamReader(Assets.Open("countries.json")).ReadToEnd();
+            string countryJson;
+            using (var reader = new StreamReader(Assets.Open("countries.json")))
+                countryJson = reader.ReadToEnd();
             var countryobj = JsonConvert.DeserializeObject<List<Country>>(countryJson);
 
             _countries = countryobj.Select(country => country.Name.Common).ToList();
@@ -265,6 +267,7 @@ namespace MelviTix.Activities
 
             if (photoBytes == null)
             {
+                _avatarProgress.Visibility = ViewStates.Gone;
                 Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show();
                 return null;
             }
@@ -304,7 +307,7 @@ namespace MelviTix.Activities
                 _avatarurl = avatarpath;
                 if (string.IsNullOrEmpty(_avatarurl))
                 {
-                    RunOnUiThread(() => Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show());
+                    RunOnUiThread(() => { _avatarProgress.Visibility = ViewStates.Gone; Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show(); });
                     if (resizedphotoBytes.Bitmap != null)
                     {
                         resizedphotoBytes.Bitmap.Dispose();
@@ -328,7 +331,7 @@ namespace MelviTix.Activities
                 return _avatarurl;
             }
 
-            RunOnUiThread(() => Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show());
+            RunOnUiThread(() => { _avatarProgress.Visibility = ViewStates.Gone; Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show(); });
             if (resizedphotoBytes.Bitmap != null)
             {
                 resizedphotoBytes.Bitmap.Dispose();
@@ -410,9 +413,10 @@ namespace MelviTix.Activities
                 {
                     var uri = data.Data;
                     ImageLoader.Instance.DisplayImage(uri.ToString(), _profileavatar);
-                    // A failed upload yields null, and SaveAvatar still runs with that null.
+                    // A failed upload yields null, which leaves the saved avatar as it was.
                     _avatarurl = await ProcessAvatar(uri.ToString(), true).ConfigureAwait(false);
-                    await SaveAvatar(_avatarurl).ConfigureAwait(false);
+                    if (_avatarurl != null)
+                        await SaveAvatar(_avatarurl).ConfigureAwait(false);
                 }
                 else if (requestCode == TakePhoto && resultCode == Result.Ok)
                 {
@@ -421,7 +425,8 @@ namespace MelviTix.Activities
                     RunOnUiThread(() => ImageLoader.Instance.DisplayImage("file:///" + file.Path, _profileavatar));
 
                     _avatarurl = await ProcessAvatar("file:///" + file.Path, true).ConfigureAwait(false);
-                    await SaveAvatar(_avatarurl).ConfigureAwait(false);
+                    if (_avatarurl != null)
+                        await SaveAvatar(_avatarurl).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
@@ -465,8 +470,8 @@ namespace MelviTix.Activities
 
             _mainContent.BuildDrawingCache();
             var bmp = _mainContent.GetDrawingCache(true);
-            var blurbg = ImageBlur.CreateBlurredImage(this, bmp, radius);
-            _blur.SetImageBitmap(blurbg);
+            _blurredbg = ImageBlur.CreateBlurredImage(this, bmp, radius);
+            _blur.SetImageBitmap(_blurredbg);
             _blur.Visibility = ViewStates.Visible;
         }
 
@@ -581,15 +586,24 @@ namespace MelviTix.Activities
 
         /// <summary>
         /// Copies the edit fields into the user, stamps the update time in UTC, saves locally, then
-        /// sends the details over SignalR; the async void method reports no errors to its caller.
+        /// sends the details over SignalR; the async void method reports no errors to its caller,
+        /// so a failure (no user record, or the update throws) is reported here and shown.
         /// </summary>
         private async void SaveBtnClick(object sender, EventArgs e)
         {
-            _userobj.Location = _cityedit.Text;
-            _userobj.Country = _countryedit.Text;
-            _userobj.LastUpdated = DateTime.UtcNow;
-            UserRepository.SaveUser(_userobj);
-            await SignalRHelper.UpdateUserDetails().ConfigureAwait(false);
+            try
+            {
+                _userobj.Location = _cityedit.Text;
+                _userobj.Country = _countryedit.Text;
+                _userobj.LastUpdated = DateTime.UtcNow;
+                UserRepository.SaveUser(_userobj);
+                await SignalRHelper.UpdateUserDetails().ConfigureAwait(false);
+            }
+            catch (Exception ex)
+            {
+                MyApplication.Raygun.SendInBackground(ex);
+                RunOnUiThread(() => Snackbar.Make(_mainContent, GetString(Resource.String.baddata), Snackbar.LengthLong).Show());
+            }
         }
 
         /// <summary>
@@ -675,9 +689,7 @@ namespace MelviTix.Activities
             var usernameView = navigationHeader.FindViewById<TextView>(Resource.Id.nav_view_title);
             var avatarImageView = navigationHeader.FindViewById<CircleImageView>(Resource.Id.nav_view_logo);
             usernameView.Text = MyApplication.NickName;
-            // The selection handler is attached only after the header avatar loads and may be
-            // attached on a worker thread after ConfigureAwait(false).
-            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, avatarImageView, 76).ConfigureAwait(false);
+            // The selection handler is attached on the UI thread before the header avatar loads.
             navigationView.NavigationItemSelected += (sender, e) =>
             {
                 // Each drawer id maps to a position in ListItemClicked: 0 main, 1 contacts, 2
@@ -703,6 +715,8 @@ namespace MelviTix.Activities
                 }
                 _drawerLayout.CloseDrawers();
             };
+
+            await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, avatarImageView, 76).ConfigureAwait(false);
         }
 
         private void ListItemClicked(int position)
@@ -764,8 +778,15 @@ namespace MelviTix.Activities
             // ClearTask together with NewTask removes every activity in the task, so back from the
             // welcome screen cannot return to a signed-in screen.
             loginIntent.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
-            var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-            ActivityCompat.StartActivity(this, loginIntent, options.ToBundle());
+            if (SdkUtils.HasLollipop())
+            {
+                var options = ActivityOptions.MakeSceneTransitionAnimation(this);
+                ActivityCompat.StartActivity(this, loginIntent, options.ToBundle());
+            }
+            else
+            {
+                ActivityCompat.StartActivity(this, loginIntent, null);
+            }
         }
     }
 }

@@ -67,6 +67,8 @@ namespace MelviTix.Adapters
                     itemViewHolder.RentalType.Text = null;
                     itemViewHolder.Contact.Text = null;
                     itemViewHolder.EndDate.Text = null;
+                    // A recycled row may carry the last item's highlight.
+                    itemViewHolder.Wrapper.Background = null;
 
                     if (position == ItemCount - 1)
                     {

@@ -46,13 +46,13 @@ namespace MelviTix.Controls
 
 		/// <summary>
 		/// Adding 0.5 before truncation rounds to the nearest pixel; for example 10 dp at density
-		/// 1.5 gives 15.5, which an int cast makes 15. The result itself is still returned as a
+		/// 1.5 gives 15.5, which the int cast makes 15. The whole pixel count is returned as a
 		/// float.
 		/// </summary>
 		public static float GetPixelsFromDp(Activity context, float dp)
 		{
 			float scale = context.Resources.DisplayMetrics.Density;
-			return (float)(dp * scale + 0.5f);
+			return (int)(dp * scale + 0.5f);
 		}
 	}
 

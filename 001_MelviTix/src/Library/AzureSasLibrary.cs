@@ -36,6 +36,10 @@ namespace MelviTix.Library
                 if (blobcache == null)
                 {
                     var blobMd = await GetBlobSas(path, container).ConfigureAwait(false);
+                    if (blobMd == null)
+                    {
+                        return null;
+                    }
                     BlobCacheRepository.SaveBlob(blobMd);
                     return blobMd.SasUrl;
                 }
@@ -58,6 +62,10 @@ namespace MelviTix.Library
                 // An expired entry is deleted before the new one is saved, so the cache keeps one
                 // entry per path.
                 var blobMd2 = await GetBlobSas(path, container).ConfigureAwait(false);
+                if (blobMd2 == null)
+                {
+                    return null;
+                }
                 BlobCacheRepository.SaveBlob(blobMd2);
                 return blobMd2.SasUrl;
 

@@ -30,9 +30,8 @@ namespace MelviTix.Library
 				// returns.
 				Android.OS.Process.SetThreadPriority(Android.OS.ThreadPriority.Background);
 
-				// The progress argument is ignored; showProgress is always true from this entry
-				// point.
-				UploadAzureBlobInBlocks(activity, bytes, sasUrl, messageorpostid, true);
+				// A failed upload throws, so null is returned instead of the SAS URL.
+				UploadAzureBlobInBlocks(activity, bytes, sasUrl, messageorpostid, progress);
 				return sasUrl;
 			
 			}
@@ -49,6 +48,8 @@ namespace MelviTix.Library
 		/// </summary>
 		public static void UploadAzureBlobInBlocks(Context context, byte[] imageBytes, string blobSasUri, string uploadId, bool showProgress)
 		{
+			int notificationId = 0;
+			NotificationCompat.Builder progressNotification = null;
 			try
 			{
 				if (NetworkLibrary.CheckNetwork())
@@ -57,8 +58,8 @@ namespace MelviTix.Library
 					Random notificatrandom = new Random();
 					// A random id in 100-998 so concurrent uploads get their own notifications;
 					// collisions are possible.
-					int notificationId = notificatrandom.Next(100, 999);
-					NotificationCompat.Builder progressNotification = ProgressNotificationHandler.CreateProgressNotification(notificationId);
+					notificationId = notificatrandom.Next(100, 999);
+					progressNotification = ProgressNotificationHandler.CreateProgressNotification(notificationId);
 	
 					List<string> blockIds = new List<string>();
 					// Ceiling division into at most 20 blocks, e.g. 1,001 bytes gives 51-byte
@@ -171,12 +172,19 @@ namespace MelviTix.Library
 				//delete id from shared pref
 				SharedPrefsHelper.Removesharedpref(uploadId);
 
+				// The progress notification goes with the failed upload.
+				if (progressNotification != null)
+				{
+					ProgressNotificationHandler.CloseProgressNotification(progressNotification, notificationId);
+				}
+
 				if (showProgress)
 				{
-					// Failure is signalled only through this event and the removed preference; the
-					// method itself does not rethrow.
+					// Failure is signalled through this event and the removed preference, and
+					// rethrown to the caller.
 					EventHelper.TriggerDataUpdate("UploadFailed");
 				}
+				throw;
 			}
 		}
 	}

@@ -129,7 +129,7 @@ namespace MelviTix.Library
                     //content
                     var content = new StringContent(
                         $"grant_type=password&username={Uri.EscapeDataString(username ?? string.Empty)}&password={Uri.EscapeDataString(password ?? string.Empty)}",
-                        Encoding.UTF8);
+                        Encoding.UTF8, "application/x-www-form-urlencoded");
                     HttpResponseMessage response = await client.PostAsync(uri, content);
                     return response;
                 }

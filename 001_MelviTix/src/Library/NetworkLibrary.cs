@@ -79,7 +79,7 @@ namespace MelviTix.Library
                     {
                         // Invalid entries fall through to a fresh download that saves a new blob
                         // entry.
-                        BlobCacheRepository.DeleteBlob(url);
+                        BlobCacheRepository.DeleteBlob(urlwithoutsasqs);
                     }
                 }
                 if (!CheckNetwork())

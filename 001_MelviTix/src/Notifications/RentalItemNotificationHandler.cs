@@ -11,6 +11,7 @@ using Android.Support.V4.App;
 using MelviTix.DAL;
 using MelviTix.Helpers;
 using MelviTix.Models;
+using TaskStackBuilder = Android.Support.V4.App.TaskStackBuilder;
 
 namespace MelviTix.Notifications
 {

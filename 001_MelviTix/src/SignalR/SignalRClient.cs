@@ -122,9 +122,17 @@ namespace MelviTix.SignalR
                         if (!string.IsNullOrEmpty(MyApplication.AccessToken))
                         {
 
-                            await HubConnection.Start(new ModernHttpClientSignalR()).ConfigureAwait(false);
-                              // If this second start throws, the general catch below clears the
-                              // flag, so it is never left set after a failed retry.
+                            // An exception here is not caught by the catch below this one, so the
+                            // retry has its own; either way the flag is cleared.
+                            try
+                            {
+                                await HubConnection.Start(new ModernHttpClientSignalR()).ConfigureAwait(false);
+                            }
+                            catch (Exception e)
+                            {
+                                HubConnection.TraceWriter.WriteLine("Exception: {0}", e);
+                                MyApplication.Raygun.SendInBackground(e);
+                            }
                               _reAuthenticating = false;
 
                         }

@@ -117,7 +117,9 @@ namespace Android.App
 
     public class ActivityOptions : Java.Lang.Object
     {
-        public static ActivityOptions MakeSceneTransitionAnimation(Activity activity, params Pair[] sharedElements) => new ActivityOptions();
+        // Added in Lollipop (API 21): an older device has no such method.
+        public static ActivityOptions MakeSceneTransitionAnimation(Activity activity, params Pair[] sharedElements)
+            => Device.SdkInt >= BuildVersionCodes.Lollipop ? new ActivityOptions() : throw new Java.Lang.NoSuchMethodError("makeSceneTransitionAnimation");
 
         public virtual Bundle ToBundle() => new Bundle();
     }

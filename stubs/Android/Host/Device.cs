@@ -58,6 +58,8 @@ namespace Android.Host
         }
 
         public static string GoogleAccount { get; set; }
+        // The device's Android version (Build.VERSION.SdkInt); an older one lacks the methods added after it.
+        public static Android.OS.BuildVersionCodes SdkInt { get; set; } = Android.OS.BuildVersionCodes.M;
         public static Application App { get; private set; }
         public static Type ResourceClass { get; private set; }
         public static bool Ended { get; private set; }

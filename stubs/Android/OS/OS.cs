@@ -190,7 +190,7 @@ namespace Android.OS
     {
         public static class VERSION
         {
-            public static BuildVersionCodes SdkInt => BuildVersionCodes.M;
+            public static BuildVersionCodes SdkInt => Host.Device.SdkInt;
         }
     }
 

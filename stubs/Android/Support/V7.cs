@@ -254,6 +254,7 @@ namespace Android.Support.V7.Widget
         }
 
         public virtual void AddOnScrollListener(OnScrollListener listener) => scrollListeners.Add(listener);
+        public virtual void ClearOnScrollListeners() => scrollListeners.Clear();
 
         internal void Relayout()
         {

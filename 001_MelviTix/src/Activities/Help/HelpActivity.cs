@@ -498,7 +498,7 @@ namespace MelviTix.Activities.Help
 		{
 			switch (item.ItemId)
 			{
-				case Resource.Id.home:
+				case Android.Resource.Id.Home:
 					{
                         this.SupportFinishAfterTransition();
 						return true;

@@ -400,6 +400,9 @@ namespace MelviTix.Activities.Welcome
 
             _confirmTimer.Elapsed += OnSendTimedEvent;
 
+            // A new confirmation starts unconfirmed, also after a failed reset.
+            _emailconfirmed = false;
+            _progressing = false;
             _sendcountSeconds = secs;
 
             _confirmTimer.Enabled = true;
@@ -504,6 +507,7 @@ namespace MelviTix.Activities.Welcome
 
             //validation
             _usernameedit.TextChanged += _MelviTixedit_TextChanged;
+            _passwordedit.TextChanged += EditTextTextChanged;
             _confirmpasswordedit.TextChanged += EditTextTextChanged;
             //validation
 
@@ -517,11 +521,19 @@ namespace MelviTix.Activities.Welcome
 
             //validation
             _usernameedit.TextChanged -= _MelviTixedit_TextChanged;
+            _passwordedit.TextChanged -= EditTextTextChanged;
             _confirmpasswordedit.TextChanged -= EditTextTextChanged;
             //validation
 
             _resetbtn.Click -= _resetbtn_Click;
             _resetpasswordbtn.Click -= _resetpasswordbtn_Click;
+        }
+
+        // The static timer would keep polling for this screen once it is gone.
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            _confirmTimer?.Stop();
         }
 
         public override void OnBackPressed()
@@ -540,7 +552,7 @@ namespace MelviTix.Activities.Welcome
         {
             int id = item.ItemId;
 
-            if (id == Resource.Id.homee)
+            if (id == Android.Resource.Id.Home)
             {
                 MyApplication.FirstName = null;
                 MyApplication.LastName = null;

@@ -244,7 +244,8 @@ namespace MelviTix.Activities.Welcome
 			{
 				Looper.Prepare();
 			}
-			await ValidateEmail().ConfigureAwait(false);
+			// Back on the UI thread after the message that ValidateEmail sets there.
+			await ValidateEmail();
 			// An empty message means the address is valid and free, so the link is sent.
 			if (string.IsNullOrEmpty(_emailvalidationMessage))
 			{
@@ -393,6 +394,13 @@ namespace MelviTix.Activities.Welcome
 			_emailedit.TextChanged -= _emailedit_TextChanged;
 		}
 
+		// The static timer would keep polling for this screen once it is gone.
+		protected override void OnDestroy()
+		{
+			base.OnDestroy();
+			_smsTimer?.Stop();
+		}
+
 		public override void OnBackPressed()
 		{
 			base.OnBackPressed();
@@ -409,7 +417,7 @@ namespace MelviTix.Activities.Welcome
 			{
 				// The toolbar home button finishes this screen with its exit transition, instead
 				// of starting a new parent.
-				case Resource.Id.home:
+				case Android.Resource.Id.Home:
 					SupportFinishAfterTransition();
 					return true;
 			}

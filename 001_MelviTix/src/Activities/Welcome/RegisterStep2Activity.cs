@@ -251,6 +251,8 @@ namespace MelviTix.Activities.Welcome
             catch (HttpClientException httpClientException)
             {
                 MyApplication.Raygun.SendInBackground(httpClientException);
+
+                RunOnUiThread(UnexpectedErrorSnackbar);
             }
             catch (Exception exception)
             {
@@ -314,8 +316,11 @@ namespace MelviTix.Activities.Welcome
 					if (string.IsNullOrEmpty(externalserviceprovider))
 					{
 						RunOnUiThread(() =>
+						{
+							ShowMainLayout();
 							Snackbar.Make(_parentLayout, GetString(Resource.String.unexpectederror), Snackbar.LengthLong).SetAction(GetString(Resource.String.button_forgotpassword), v => ForgotPassword())
-								.Show());
+								.Show();
+						});
 						return;
 					}
 
@@ -369,6 +374,8 @@ namespace MelviTix.Activities.Welcome
 		    catch (HttpClientException httpClientException)
 		    {
 			    MyApplication.Raygun.SendInBackground(httpClientException);
+
+			    RunOnUiThread(UnexpectedErrorSnackbar);
 		    }
 		    catch (Exception exception)
 		    {

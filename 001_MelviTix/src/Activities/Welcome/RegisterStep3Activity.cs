@@ -122,7 +122,7 @@ namespace MelviTix.Activities.Welcome
         {
             int id = item.ItemId;
             // The home button is consumed and does nothing, so it does not navigate up.
-            if (id == Resource.Id.home)
+            if (id == Android.Resource.Id.Home)
             {
                 return true;
             }
@@ -144,6 +144,7 @@ namespace MelviTix.Activities.Welcome
 
             if (bitmap == null)
             {
+                _avatarProgress.Visibility = ViewStates.Gone;
                 Snackbar.Make(_parentLayout, GetString(Resource.String.processingerror), Snackbar.LengthLong).Show();
                 return null;
             }
@@ -153,6 +154,7 @@ namespace MelviTix.Activities.Welcome
                 // Reads the file from the loader's disk cache so ImageHelper can apply orientation
                 // from the original file. This relies on LoadImageSync having just cached the uri.
                 var imagemodel = ImageHelper.LoadAndResizeBitmap(DiskCacheUtils.FindInCache(uri, ImageLoader.Instance.DiskCache).AbsolutePath, 150, 150);
+                bitmap.Dispose();
                 bitmap = imagemodel.Bitmap;
             }
 
@@ -171,6 +173,7 @@ namespace MelviTix.Activities.Welcome
 
             if (avatarblobcache == null)
             {
+                RunOnUiThread(() => _avatarProgress.Visibility = ViewStates.Gone);
                 Snackbar.Make(_parentLayout, GetString(Resource.String.processingerror), Snackbar.LengthLong).Show();
 
                 // Both bitmaps are disposed on every exit path after resizing, so the native pixel
@@ -314,16 +317,16 @@ namespace MelviTix.Activities.Welcome
 
                         // MyApplication.Avatar holds a local gallery or file URI here, set in
                         // OnActivityResult. ProcessAvatar replaces it with the uploaded URL before
-                        // SaveUser reads it.
+                        // SaveUser reads it; a failed upload leaves no avatar.
                         if (!string.IsNullOrEmpty(MyApplication.Avatar))
                         {
                             // Gallery picks set _imagesource to 1 and camera shots set it to 2.
                             // Both take the same path with the EXIF-adjusting reload. If it is 0,
                             // nothing was picked and no upload happens.
                             if (_imagesource == 1)
-                            { await ProcessAvatar(MyApplication.Avatar, true).ConfigureAwait(false); }
+                            { if (await ProcessAvatar(MyApplication.Avatar, true).ConfigureAwait(false) == null) MyApplication.Avatar = null; }
                             if (_imagesource == 2)
-                            { await ProcessAvatar(MyApplication.Avatar, true).ConfigureAwait(false); }
+                            { if (await ProcessAvatar(MyApplication.Avatar, true).ConfigureAwait(false) == null) MyApplication.Avatar = null; }
                         }
 
                         // Location and Country are read from the text fields, which

@@ -173,8 +173,9 @@ namespace MelviTix.Activities.Welcome
             e.Handled = false;
             if (e.ActionId == ImeAction.Done)
             {
-                await Login().ConfigureAwait(false);
+                // Set before the await: the event has returned by the time Login finishes.
                 e.Handled = true;
+                await Login().ConfigureAwait(false);
             }
         }
 
@@ -240,11 +241,11 @@ namespace MelviTix.Activities.Welcome
                         {
                             _progresslayout.Visibility = ViewStates.Gone;
                             _fadeLayout.Visibility = ViewStates.Visible;
+                            // The Restore action opens password recovery straight from the error.
+                            Snackbar.Make(_parentLayout, GetString(Resource.String.userpassinvaild), Snackbar.LengthLong)
+                                .SetAction(GetString(Resource.String.restore), v => ForgotPassword())
+                                .Show();
                         });
-                        // The Restore action opens password recovery straight from the error.
-                        Snackbar.Make(_parentLayout, GetString(Resource.String.userpassinvaild), Snackbar.LengthLong)
-                            .SetAction(GetString(Resource.String.restore), v => ForgotPassword())
-                            .Show();
                     }
                 }
                 catch (Exception ex)
@@ -315,13 +316,14 @@ namespace MelviTix.Activities.Welcome
         }
 
         /// <summary>
-        /// An empty password is ignored. Validation reruns only once the username has 5 or more
-        /// characters.
+        /// An empty password disables login. Otherwise validation reruns only once the username
+        /// has 5 or more characters.
         /// </summary>
         void _passwordText_TextChanged(object sender, Android.Text.TextChangedEventArgs e)
         {
             if (_passwordText.Text.Length <= 0)
             {
+                Validated(false);
                 return;
             }
 
@@ -347,6 +349,7 @@ namespace MelviTix.Activities.Welcome
 
             if (_usernameedit.Text.Length < 5)
             {
+                Validated(false);
                 return;
             }
             Validated(true);
@@ -572,8 +575,8 @@ namespace MelviTix.Activities.Welcome
 
         /// <summary>
         /// A null token sends the user to RegisterStep2Activity with the external user type, not to
-        /// the main screen. Without an external token nothing happens. Exceptions are reported to
-        /// Raygun only.
+        /// the main screen. Without an external token the form comes back with an error. Exceptions
+        /// are reported to Raygun only.
         /// </summary>
         private async void ExternalLogin()
         {
@@ -604,6 +607,13 @@ namespace MelviTix.Activities.Welcome
                         registerIntent.PutExtra("externalusertype", MyApplication.ExternalUserType);
                         ActivityCompat.StartActivity(this, registerIntent, null);
                     }
+                }
+                else
+                {
+                    // No token came from Google: the form comes back with the sign-in error.
+                    _progresslayout.Visibility = ViewStates.Gone;
+                    _fadeLayout.Visibility = ViewStates.Visible;
+                    Snackbar.Make(_parentLayout, GetString(Resource.String.loginhaserrors), Snackbar.LengthLong).Show();
                 }
             }
             catch (Exception ex)
@@ -714,7 +724,7 @@ namespace MelviTix.Activities.Welcome
             }
             else
             {
-                var message = string.Format("Google Play services error", errorCode);
+                var message = string.Format("Google Play services error {0}", errorCode);
                 Toast.MakeText(this, message, ToastLength.Short).Show();
                 _mShouldResolve = false;
             }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's java.lang Throwable, Exception, RuntimeException and Integer.
+// Stand-in for Mono.Android's java.lang Throwable, Exception, RuntimeException, NoSuchMethodError and Integer.
 using System;
 using Android.Runtime;
 
@@ -30,6 +30,13 @@ namespace Java.Lang
         }
 
         public Exception(string message) : base(message)
+        {
+        }
+    }
+
+    public class NoSuchMethodError : Throwable
+    {
+        public NoSuchMethodError(string message) : base(message)
         {
         }
     }
