@@ -101,6 +101,20 @@ namespace MelviTix.Tests
             return user;
         }
 
+        // A saved session whose token the server does not know, so its sync never comes: Main shows with no local user.
+        public static void RestoreUnsyncedSession()
+        {
+            FreshStart();
+            Device.Run(() =>
+            {
+                Helpers.SharedPrefsHelper.Savesharedpref("AccessToken", "stale");
+                Helpers.SharedPrefsHelper.Savesharedpref("UserName", "nobody");
+                Helpers.SharedPrefsHelper.SaveBoolsharedpref("SaveData", true);
+            });
+            Restart();
+            WaitForScreen("MainActivity");
+        }
+
         // A user (a new name unless given) with the password account "secret12" on the server, made as registration step 2 makes it.
         public static string RegisterUser(string name = null)
         {

@@ -3,7 +3,6 @@ using System.Linq;
 using Android.Host;
 using Android.Webkit;
 using Android.Widget;
-using MelviTix.Helpers;
 using Xunit;
 using static MelviTix.Tests.AppHost;
 using static MelviTix.Tests.SettingsTests;
@@ -34,15 +33,7 @@ namespace MelviTix.Tests
             WaitForToast("Thank you, your feedback was sent.");
             Assert.True(string.IsNullOrEmpty(Text("feedbackdata")));
 
-            FreshStart();
-            Device.Run(() =>
-            {
-                SharedPrefsHelper.Savesharedpref("AccessToken", "stale");
-                SharedPrefsHelper.Savesharedpref("UserName", "nobody");
-                SharedPrefsHelper.SaveBoolsharedpref("SaveData", true);
-            });
-            Restart();
-            WaitForScreen("MainActivity");
+            RestoreUnsyncedSession();
             Open("feedback_layout", "FeedbackActivity");
             Type("feedbackdata", "Nice app");
             Click("submitbtn");

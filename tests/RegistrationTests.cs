@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using Android.Host;
 using Android.Widget;
 using MelviTix.Activities.Welcome;
@@ -123,6 +124,12 @@ namespace MelviTix.Tests
             RegisterUser(taken);
             OpenRegistration();
             TypeEmail(email, true);
+            // Send pressed before the typing check has seen a taken address checks it first, and sends nothing.
+            Type("emailedit", taken);
+            Click("verifybtn");
+            WaitForSnackbar("This email address is already registered.");
+            Thread.Sleep(300);
+            Assert.False(Shown("countdown"));
             TypeEmail("someone@example", false);
             TypeEmail(taken, false);
             WaitForSnackbar("This email address is already registered.");
@@ -198,6 +205,31 @@ namespace MelviTix.Tests
             WaitFor(() => UserRepository.GetUser(account)?.Location == "Riyadh", "the profile from the server");
         }
 
+        // Job 21 when the avatar's upload fails (a picture that cannot be read): the profile is saved without an avatar, not
+        // with the picture's address on the device.
+        [Fact]
+        public void StepThreeSavesNoAvatarWhenItsUploadFails()
+        {
+            var account = Account();
+            var picture = Path.Combine(Device.Folder, "broken.png");
+            File.WriteAllText(picture, "not a picture");
+            FreshStart();
+            WaitForScreen("WelcomeActivity");
+            SignInWithGoogle(account);
+            WaitForScreen("RegisterStep3Activity");
+            Click("fabmenu");
+            Click("register_avatar_media");
+            WaitFor(() => Device.Request != null, "the gallery");
+            Device.AnswerFile(picture);
+            WaitFor(() => MyApplication.Avatar != null, "the picture");
+            Click("locationbutton");
+            Device.AnswerPlace(24.70, 46.68);
+            WaitFor(() => Enabled("continueBtn"), "a place");
+            Click("continueBtn");
+            WaitForScreen("MainActivity");
+            Assert.Null(UserRepository.GetUser(account).Avatar);
+        }
+
         // Jobs 22, 23: Continue waits for a user name; no token for an unknown user; a known one types the new password twice
         // (a mismatch says so); an unconfirmed link times out and the form starts again; the clicked link resets the password
         // and signs in.
@@ -228,6 +260,9 @@ namespace MelviTix.Tests
                 {
                     WaitForSnackbar("The passwords do not match.");
                     Type("editconfrimpassword", "newpass1");
+                    Type("editpassword", "newpass3");
+                    Assert.False(Enabled("resetpasswordbtn"));
+                    Type("editpassword", "newpass1");
                     Click("resetpasswordbtn");
                     WaitFor(() => Text("countdown").StartsWith("00:5"), "the countdown");
                     LastSecond(typeof(ForgotPasswordActivity));
@@ -236,6 +271,16 @@ namespace MelviTix.Tests
                 }
             }
             Type("editconfrimpassword", "newpass1");
+            // A reset whose token a newer request replaced fails; Reset again and a new link then reset the password.
+            Mailbox.Confirm(email, () =>
+            {
+                Click("resetpasswordbtn");
+                using var http = new HttpClient();
+                http.PostAsync(AppHost.Server + "api/account/forgotpassword", new StringContent($"{{\"UserName\":\"{email}\"}}", Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
+            });
+            WaitForSnackbar("Something went wrong. Please try again.");
+            Click("resetbtn");
+            WaitFor(() => Shown("resetpasswordbtn"), "a new reset token");
             Mailbox.Confirm(email, () => Click("resetpasswordbtn"));
             WaitForScreen("MainActivity");
             Assert.True(SignsIn(email, "newpass1"));

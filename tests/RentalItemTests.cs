@@ -45,6 +45,18 @@ namespace MelviTix.Tests
             Assert.False(View("norentalitemheaderview").IsShown);
             Assert.Equal("#FFFFF9C4", Background(0));
             Assert.Null(Background(1));
+
+            // A row bound again for another item, as a scrolled list reuses it, loses the due item's highlight.
+            var wrapper = Device.Run(() =>
+            {
+                var items = RentalItemRepository.GetRentalItems().OrderBy(i => i.RentalItemId).ToList();
+                var adapter = new Adapters.RentalItemRecyclerAdapter(Device.Current, items);
+                var holder = adapter.OnCreateViewHolder(View<RecyclerView>(List), 0);
+                adapter.OnBindViewHolder(holder, 0);
+                adapter.OnBindViewHolder(holder, 1);
+                return ((ViewHolders.RentalItemViewHolder)holder).Wrapper;
+            });
+            Assert.Null(wrapper.Background);
         }
 
         // Jobs 25 and 29: a tap, or a long press (a vibration first), opens the item's detail screen.
@@ -88,10 +100,17 @@ namespace MelviTix.Tests
             WaitForScreen("AddRentalItemDatesActivity");
             Click("startbtn");
             Assert.Equal(HijriCalendarDialog.Mode.Gregorian, HijriCalendarDialog.CalendarMode);
+            Device.Date(DateTime.Today.Year + 1, 3, 10);
+            Assert.Equal("10/03/" + (DateTime.Today.Year + 1), Text("startedit"));
+            Click("startbtn");
             Device.Date(2019, 3, 10);
             Assert.Equal("11/03/2019", Text("endedit"));
             Click("endbtn");
             Device.Date(2019, 3, 20);
+            Type("notify", "");
+            Click("savebtn");
+            WaitFor(() => Device.Toasts.Any(t => t.Text == "Enter the number of days before the end to be reminded."), "the notify days' toast");
+            Assert.Equal("AddRentalItemDatesActivity", Screen);
             Type("notify", "3");
             Click("savebtn");
 
@@ -103,6 +122,39 @@ namespace MelviTix.Tests
             Assert.Equal(("Apartment", "Riyadh", 3), ((string)item["RentalType"], (string)item["City"], (int)item["NotifyDays"]));
             var contact = other.Find("GetContactList", "ContactId", (string)item["ContactId"]);
             Assert.Equal(("Sara Ali", "0501112222", "Female"), ((string)contact["FullName"], (string)contact["Mobile"], (string)contact["Gender"]));
+        }
+
+        // Jobs 25, 41 and 26 on a device older than Lollipop, which has no scene transitions: a tap opens the item, log out
+        // from Help or Settings opens Welcome, and Next opens the contact step.
+        [Fact]
+        public void AnOlderDeviceOpensTheScreensWithoutSceneTransitions()
+        {
+            using var other = SignedInWith(o => o.Put("AddRentalItem", o.Item("r1", "c1", "House", Due)));
+            Device.SdkInt = Android.OS.BuildVersionCodes.Kitkat;
+            try
+            {
+                Session.WaitForRows(List, "House | Omar Hassan | 20/03/2019");
+                Device.Click(Device.Run(() => View<RecyclerView>(List).GetChildAt(0)));
+                WaitForScreen("RentalItemDetailActivity");
+                Device.Back();
+                WaitForScreen("MainActivity");
+                foreach (var (item, screen, logout) in new[] { ("nav_help", "HelpActivity", "nav_logout"), ("nav_settings", "SettingsActivity", "main_drawer_item_logout") })
+                {
+                    SettingsTests.Drawer(item, screen);
+                    Device.Menu(Device.Id(logout));
+                    Device.PressDialog(Android.Content.DialogButtonType.Positive);
+                    WaitForScreen("WelcomeActivity");
+                    SignIn(other.User, stay: false, fresh: false);
+                }
+                Click("famInvite");
+                WaitForScreen("AddRentalItemActivity");
+                Click("addrentalitem_nextbtn");
+                WaitForScreen("AddContactActivity");
+            }
+            finally
+            {
+                Device.SdkInt = Android.OS.BuildVersionCodes.M;
+            }
         }
 
         // Job 28: with the Hijri setting on, the date dialog is a Hijri calendar; an end before the start is refused.

@@ -52,8 +52,8 @@ namespace MelviTix.Tests
             Assert.Equal("Afghanistan", countries.GetItemAtPosition(0).ToString());
         }
 
-        // Jobs 37 and 8: offline the upload fails with a toast; a gallery picture, then a camera photo, is uploaded under
-        // the progress notification, which ends with its finish text and goes; a new device shows the server's avatar.
+        // Jobs 37 and 8: a gallery picture, then a camera photo, is uploaded under the progress notification, which ends with
+        // its finish text and goes; offline the upload fails with a toast and the avatar stays; a new device shows the server's.
         [Fact]
         public void AvatarFromGalleryOrCameraIsUploadedWithProgress()
         {
@@ -65,20 +65,6 @@ namespace MelviTix.Tests
                 bitmap.Erase(SKColors.Teal);
                 File.WriteAllBytes(picture, bitmap.Encode(SKEncodedImageFormat.Png, 100).ToArray());
             }
-            ConnectivityImplementation.Connected = false;
-            try
-            {
-                Click("profileavatar");
-                Device.PressDialog(0);
-                Device.AnswerFile(picture);
-                WaitForToast("The upload failed.");
-            }
-            finally
-            {
-                ConnectivityImplementation.Connected = true;
-            }
-            WaitFor(() => SignalR.SignalRClient.Instance.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected, "the hub back");
-
             string avatar = null;
             foreach (var source in new[] { 0, 1 })
             {
@@ -103,10 +89,37 @@ namespace MelviTix.Tests
                 Assert.Equal(ViewStates.Gone, View("settings_avatar_progress").Visibility);
             }
 
+            // Offline the upload fails with a toast, and the avatar stays as it was.
+            ConnectivityImplementation.Connected = false;
+            try
+            {
+                Click("profileavatar");
+                Device.PressDialog(0);
+                Device.AnswerFile(picture);
+                WaitForToast("The upload failed.");
+            }
+            finally
+            {
+                ConnectivityImplementation.Connected = true;
+            }
+            WaitFor(() => SignalR.SignalRClient.Instance.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Connected, "the hub back");
+            Assert.Equal(avatar, Helpers.SharedPrefsHelper.Getsharedpref("Avatar"));
+            Assert.Equal(avatar, UserRepository.GetUser(user).Avatar);
+
             SignIn(user);
             WaitFor(() => MyApplication.Avatar == avatar, "the server's avatar");
             Drawer("nav_settings", "SettingsActivity");
             WaitFor(() => View<ImageView>("profileavatar").Drawable is BitmapDrawable, "the avatar's picture");
+        }
+
+        // Job 38 in a session whose sync never came (no profile on the device): Save says the details could not be saved.
+        [Fact]
+        public void SaveWithoutAProfileSaysSo()
+        {
+            RestoreUnsyncedSession();
+            Drawer("nav_settings", "SettingsActivity");
+            Click("save_settings_btn");
+            SignInTests.WaitForSnackbar("Your details could not be saved. Please try again.");
         }
 
         // Job 39: the Hijri switch is kept over a restart.
