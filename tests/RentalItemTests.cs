@@ -125,7 +125,7 @@ namespace MelviTix.Tests
         }
 
         // Jobs 25, 41 and 26 on a device older than Lollipop, which has no scene transitions: a tap opens the item, log out
-        // from Help or Settings opens Welcome, and Next opens the contact step.
+        // from Help, Settings or Contacts opens Welcome, and Next opens the contact step.
         [Fact]
         public void AnOlderDeviceOpensTheScreensWithoutSceneTransitions()
         {
@@ -138,7 +138,7 @@ namespace MelviTix.Tests
                 WaitForScreen("RentalItemDetailActivity");
                 Device.Back();
                 WaitForScreen("MainActivity");
-                foreach (var (item, screen, logout) in new[] { ("nav_help", "HelpActivity", "nav_logout"), ("nav_settings", "SettingsActivity", "main_drawer_item_logout") })
+                foreach (var (item, screen, logout) in new[] { ("nav_help", "HelpActivity", "nav_logout"), ("nav_settings", "SettingsActivity", "main_drawer_item_logout"), ("nav_contacts", "ContactsActivity", "fifth_item") })
                 {
                     SettingsTests.Drawer(item, screen);
                     Device.Menu(Device.Id(logout));

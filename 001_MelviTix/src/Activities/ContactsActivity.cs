@@ -382,8 +382,15 @@ namespace MelviTix.Activities
             // NewTask with ClearTask empties the back stack, so Back after logout cannot return to
             // signed-in screens.
             loginintent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
-            ActivityOptions trans = ActivityOptions.MakeSceneTransitionAnimation(this);
-            StartActivity(loginintent, trans.ToBundle());
+            if (SdkUtils.HasLollipop())
+            {
+                ActivityOptions trans = ActivityOptions.MakeSceneTransitionAnimation(this);
+                StartActivity(loginintent, trans.ToBundle());
+            }
+            else
+            {
+                StartActivity(loginintent);
+            }
         }
 
         protected override void OnResume()

@@ -17,8 +17,9 @@ namespace MelviTix.Library
     public static class RegisterHelper
     {
         /// <summary>
-        /// Never throws: failures return Success false, and only server validation errors
-        /// (ApiException) fill Reasons.
+        /// Server failures return Success false, and only server validation errors (ApiException)
+        /// fill Reasons. A failed request (no answer, or a timeout) propagates to the caller, whose
+        /// catch shows the unexpected-error message.
         /// </summary>
         public static async Task<RegisterResponse> RegisterWrapper(string username, string password, string confirmPassword)
         {

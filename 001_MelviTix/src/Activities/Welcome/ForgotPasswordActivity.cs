@@ -325,8 +325,11 @@ namespace MelviTix.Activities.Welcome
                         }
                         else
                         {
-                            RunOnUiThread(() => { _progresslayout.Visibility = ViewStates.Gone; _mainlayout.Visibility = ViewStates.Visible; });
-                            Snackbar.Make(_parentLayout, Application.Context.GetString(Resource.String.ResetPasswordFail), Snackbar.LengthLong).Show();
+                            RunOnUiThread(() =>
+                            {
+                                _progresslayout.Visibility = ViewStates.Gone; _mainlayout.Visibility = ViewStates.Visible;
+                                Snackbar.Make(_parentLayout, Application.Context.GetString(Resource.String.ResetPasswordFail), Snackbar.LengthLong).Show();
+                            });
                         }
                     }
                     catch (Exception ex)

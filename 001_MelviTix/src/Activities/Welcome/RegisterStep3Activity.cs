@@ -173,8 +173,11 @@ namespace MelviTix.Activities.Welcome
 
             if (avatarblobcache == null)
             {
-                RunOnUiThread(() => _avatarProgress.Visibility = ViewStates.Gone);
-                Snackbar.Make(_parentLayout, GetString(Resource.String.processingerror), Snackbar.LengthLong).Show();
+                RunOnUiThread(() =>
+                {
+                    _avatarProgress.Visibility = ViewStates.Gone;
+                    Snackbar.Make(_parentLayout, GetString(Resource.String.processingerror), Snackbar.LengthLong).Show();
+                });
 
                 // Both bitmaps are disposed on every exit path after resizing, so the native pixel
                 // memory is not held until GC.
