@@ -281,6 +281,7 @@ namespace MelviTix.Activities
                         ImageLoader.Instance.DiskCache).AbsolutePath, 150,
                     150);
 
+                photoBytes.Dispose();
                 photoBytes = imagemodel.Bitmap;
             }
 
