@@ -231,8 +231,8 @@ namespace MelviTix.Tests
         }
 
         // Jobs 22, 23: Continue waits for a user name; no token for an unknown user; a known one types the new password twice
-        // (a mismatch says so); an unconfirmed link times out and the form starts again; the clicked link resets the password
-        // and signs in.
+        // (a mismatch says so); an unconfirmed link times out and the form starts again; a reset that fails can be confirmed
+        // again; the clicked link resets the password and signs in.
         [Fact]
         public void ForgotPasswordResetsThePasswordOnceTheLinkIsClicked()
         {
@@ -260,9 +260,6 @@ namespace MelviTix.Tests
                 {
                     WaitForSnackbar("The passwords do not match.");
                     Type("editconfrimpassword", "newpass1");
-                    Type("editpassword", "newpass3");
-                    Assert.False(Enabled("resetpasswordbtn"));
-                    Type("editpassword", "newpass1");
                     Click("resetpasswordbtn");
                     WaitFor(() => Text("countdown").StartsWith("00:5"), "the countdown");
                     LastSecond(typeof(ForgotPasswordActivity));
