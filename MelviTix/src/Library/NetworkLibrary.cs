@@ -9,7 +9,7 @@ using Android.Widget;
 using MelviTix.DAL;
 using MelviTix.Helpers;
 using MelviTix.Models;
-using StreamHandle = System.IO.Stream;
+using System.IO;
 
 namespace MelviTix.Library
 {
@@ -120,7 +120,7 @@ namespace MelviTix.Library
             }
         }
 
-        public static async Task<StreamHandle> GetImageStreamFromUrl(this string url)
+        public static async Task<Stream> GetImageStreamFromUrl(this string url)
         {
             try
             {
@@ -133,13 +133,13 @@ namespace MelviTix.Library
                     return null;
                 }
 
-                StreamHandle stream;
+                Stream stream;
                 using (var client = new HttpClient(Fusillade.NetCache.UserInitiated))
                 {
                     // The bytes are fully read before the client is disposed, so the returned
                     // MemoryStream stays usable; the caller owns and must dispose it.
                     var imageBytes = await client.GetByteArrayAsync(url).ConfigureAwait(false);
-                    stream = new System.IO.MemoryStream(imageBytes);
+                    stream = new MemoryStream(imageBytes);
                 }
                 return stream;
             }
