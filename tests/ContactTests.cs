@@ -36,7 +36,7 @@ namespace MelviTix.Tests
         }
 
 
-        // Job 32: Contacts lists the contacts sorted by name (case aside), "Unknown" for an empty field; the empty state.
+        // Contacts lists the contacts sorted by name (case aside), "Unknown" for an empty field; the empty state.
         [Fact]
         public void ContactsListsSortedWithUnknownForEmptyFields()
         {
@@ -48,7 +48,7 @@ namespace MelviTix.Tests
             Assert.False(View("no_contacts_layout").IsShown);
         }
 
-        // Job 33: add a contact (a mobile number is tidied only when it is one); it is listed and synced.
+        // Add a contact (a mobile number is tidied only when it is one); it is listed and synced.
         [Fact]
         public void AddAContact()
         {
@@ -68,7 +68,7 @@ namespace MelviTix.Tests
             WaitFor(() => other.Get("GetContactList").Any(c => (string)c["FullName"] == "Sara Ali" && (string)c["Gender"] == "Female"), "the contact on the server");
         }
 
-        // Job 34: a tap, or a long press (a vibration first), opens the contact filled in; Save keeps the change and syncs it.
+        // A tap, or a long press (a vibration first), opens the contact filled in; Save keeps the change and syncs it.
         [Fact]
         public void EditAContact()
         {
@@ -91,7 +91,7 @@ namespace MelviTix.Tests
             WaitFor(() => (string)other.Find("GetContactList", "ContactId", "c1")["FullName"] == "Omar H.", "the change on the server");
         }
 
-        // Job 35: delete a contact (only the contact: the contacts screen offers no "delete all"); the delete is synced.
+        // Delete a contact (only the contact: the contacts screen offers no "delete all"); the delete is synced.
         [Fact]
         public void DeleteAContact()
         {

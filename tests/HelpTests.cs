@@ -10,7 +10,7 @@ using RecyclerView = Android.Support.V7.Widget.RecyclerView;
 
 namespace MelviTix.Tests
 {
-    // Job 43, the Help hub, opens each page below from Main's drawer.
+    // The Help hub opens each page below from Main's drawer.
     [Collection("app")]
     public class HelpTests
     {
@@ -21,7 +21,7 @@ namespace MelviTix.Tests
             WaitForScreen(screen);
         }
 
-        // Job 44: feedback reaches the server and the toast thanks; in a restored session the sync never reached (no local
+        // Feedback reaches the server and the toast thanks; in a restored session the sync never reached (no local
         // user) the toast says it could not be sent.
         [Fact]
         public void FeedbackIsSentOrTheToastSaysItFailed()
@@ -40,7 +40,7 @@ namespace MelviTix.Tests
             WaitForToast("Your feedback could not be sent.");
         }
 
-        // Job 45: About shows the manifest's version; the sixth tap on the logo opens the creator card, a tap around it closes it.
+        // About shows the manifest's version; the sixth tap on the logo opens the creator card, a tap around it closes it.
         [Fact]
         public void AboutShowsTheVersionAndSixTapsOpenTheCreatorCard()
         {
@@ -56,7 +56,7 @@ namespace MelviTix.Tests
             WaitForScreen("AboutActivity");
         }
 
-        // Job 46: the web view loads the privacy page from the server's address.
+        // The web view loads the privacy page from the server's address.
         [Fact]
         public void PrivacyPageLoadsFromTheServer()
         {
@@ -65,7 +65,7 @@ namespace MelviTix.Tests
             Assert.Equal(AppHost.Server + "privacy.aspx", View<WebView>("webView").Url);
         }
 
-        // Job 47: every licence is listed, sorted by name.
+        // Every licence is listed, sorted by name.
         [Fact]
         public void LicencesAreListedByName()
         {

@@ -87,7 +87,7 @@ namespace MelviTix.Tests
             WaitFor(() => Enabled("verifybtn") == free, "Send " + (free ? "enabled" : "disabled") + " for " + email);
         }
 
-        // Jobs 16, 17: a free address, Send, the mailed link clicked; then a password typed twice makes the account and signs in.
+        // A free address, Send, the mailed link clicked; then a password typed twice makes the account and signs in.
         [Fact]
         public void RegistrationConfirmsTheEmailMakesTheAccountAndSignsIn()
         {
@@ -114,7 +114,7 @@ namespace MelviTix.Tests
             Assert.NotNull(SharedPrefsHelper.Getsharedpref("AccessToken"));
         }
 
-        // Job 16's checks and timeout, job 17's refusal: an invalid or taken address disables Send (a taken one says so); an
+        // An invalid or taken address disables Send (a taken one says so); an
         // unconfirmed link times out and Send works again; an address taken meanwhile is refused at step 2 with the server's reason.
         [Fact]
         public void TheEmailIsCheckedTheLinkTimesOutAndTheServerCanRefuse()
@@ -153,7 +153,7 @@ namespace MelviTix.Tests
             Assert.True(SignsIn(email, "secret12"));
         }
 
-        // Jobs 19-21: step 3 (reached here through Google, job 18): an avatar from the gallery, then the camera; an unknown place
+        // Step 3 (reached here through Google): an avatar from the gallery, then the camera; an unknown place
         // is refused, a known one fills city and country; Continue uploads the avatar, saves the profile here and on the server.
         [Fact]
         public void StepThreeUploadsTheAvatarAndSavesTheProfile()
@@ -205,7 +205,7 @@ namespace MelviTix.Tests
             WaitFor(() => UserRepository.GetUser(account)?.Location == "Riyadh", "the profile from the server");
         }
 
-        // Job 21 when the avatar's upload fails (a picture that cannot be read): the profile is saved without an avatar, not
+        // Step 3 when the avatar's upload fails (a picture that cannot be read): the profile is saved without an avatar, not
         // with the picture's address on the device.
         [Fact]
         public void StepThreeSavesNoAvatarWhenItsUploadFails()
@@ -230,7 +230,7 @@ namespace MelviTix.Tests
             Assert.Null(UserRepository.GetUser(account).Avatar);
         }
 
-        // Jobs 22, 23: Continue waits for a user name; no token for an unknown user; a known one types the new password twice
+        // Continue waits for a user name; no token for an unknown user; a known one types the new password twice
         // (a mismatch says so); an unconfirmed link times out and the form starts again; a reset that fails can be confirmed
         // again; the clicked link resets the password and signs in.
         [Fact]

@@ -32,7 +32,7 @@ namespace MelviTix.Tests
             (View<RecyclerView>(List).GetChildAt(row).FindViewById(Device.Id("wrapper")).Background as ColorDrawable)?.Color.ToString());
 
 
-        // Job 24: Main lists the items (type or "Unknown", contact, end date), highlights the due ones; the empty state.
+        // Main lists the items (type or "Unknown", contact, end date), highlights the due ones; the empty state.
         [Fact]
         public void MainListsTheItemsAndHighlightsTheDueOnes()
         {
@@ -59,7 +59,7 @@ namespace MelviTix.Tests
             Assert.Null(wrapper.Background);
         }
 
-        // Jobs 25 and 29: a tap, or a long press (a vibration first), opens the item's detail screen.
+        // A tap, or a long press (a vibration first), opens the item's detail screen.
         [Fact]
         public void TapOrLongPressOpensTheItem()
         {
@@ -79,7 +79,7 @@ namespace MelviTix.Tests
             Assert.Equal(new[] { 300 }, vibrations);
         }
 
-        // Jobs 26-28: add an item in three steps (area and type; its contact; dates and notify days); Save lists it and syncs it.
+        // Add an item in three steps (area and type; its contact; dates and notify days); Save lists it and syncs it.
         [Fact]
         public void AddAnItemInThreeStepsSavesAndSyncsIt()
         {
@@ -124,7 +124,7 @@ namespace MelviTix.Tests
             Assert.Equal(("Sara Ali", "0501112222", "Female"), ((string)contact["FullName"], (string)contact["Mobile"], (string)contact["Gender"]));
         }
 
-        // Jobs 25, 41 and 26 on a device older than Lollipop, which has no scene transitions: a tap opens the item, log out
+        // On a device older than Lollipop, which has no scene transitions: a tap opens the item, log out
         // from Help, Settings or Contacts opens Welcome, and Next opens the contact step.
         [Fact]
         public void AnOlderDeviceOpensTheScreensWithoutSceneTransitions()
@@ -157,7 +157,7 @@ namespace MelviTix.Tests
             }
         }
 
-        // Job 28: with the Hijri setting on, the date dialog is a Hijri calendar; an end before the start is refused.
+        // With the Hijri setting on, the date dialog is a Hijri calendar; an end before the start is refused.
         [Fact]
         public void DatesFollowTheCalendarSettingAndAnEndBeforeTheStartIsRefused()
         {
@@ -186,7 +186,7 @@ namespace MelviTix.Tests
             Assert.Null(RentalItemRepository.GetRentalItems().Single().EndDate);
         }
 
-        // Job 30: Edit runs the three steps with the item's values filled in; Save keeps the changes and syncs them.
+        // Edit runs the three steps with the item's values filled in; Save keeps the changes and syncs them.
         [Fact]
         public void EditRunsTheStepsWithTheValuesFilledIn()
         {
@@ -216,7 +216,7 @@ namespace MelviTix.Tests
             Assert.Equal("Jeddah", (string)other.Find("GetRentalItemList", "RentalItemId", "r1")["City"]);
         }
 
-        // Job 31: delete the item only (its contact stays), or the item with its contact; both reach the server.
+        // Delete the item only (its contact stays), or the item with its contact; both reach the server.
         [Fact]
         public void DeleteTheItemOnlyOrWithItsContact()
         {

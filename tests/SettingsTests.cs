@@ -28,7 +28,7 @@ namespace MelviTix.Tests
 
         internal static void WaitForToast(string text) => WaitFor(() => Device.Toasts.Any(t => t.Text == text), "the toast " + text);
 
-        // Jobs 38 and 36: a picked place fills city and country and Save keeps it; a new device shows it from the server,
+        // A picked place fills city and country and Save keeps it; a new device shows it from the server,
         // with the countries of countries.json. A place with no city says so.
         [Fact]
         public void PickedPlaceIsSavedAndShownOnANewDevice()
@@ -52,7 +52,7 @@ namespace MelviTix.Tests
             Assert.Equal("Afghanistan", countries.GetItemAtPosition(0).ToString());
         }
 
-        // Jobs 37 and 8: a gallery picture, then a camera photo, is uploaded under the progress notification, which ends with
+        // A gallery picture, then a camera photo, is uploaded under the progress notification, which ends with
         // its finish text and goes; offline the upload fails with a toast and the avatar stays; a new device shows the server's.
         [Fact]
         public void AvatarFromGalleryOrCameraIsUploadedWithProgress()
@@ -112,7 +112,7 @@ namespace MelviTix.Tests
             WaitFor(() => View<ImageView>("profileavatar").Drawable is BitmapDrawable, "the avatar's picture");
         }
 
-        // Job 38 in a session whose sync never came (no profile on the device): Save says the details could not be saved.
+        // Save in a session whose sync never came (no profile on the device): Save says the details could not be saved.
         [Fact]
         public void SaveWithoutAProfileSaysSo()
         {
@@ -122,7 +122,7 @@ namespace MelviTix.Tests
             SignInTests.WaitForSnackbar("Your details could not be saved. Please try again.");
         }
 
-        // Job 39: the Hijri switch is kept over a restart.
+        // The Hijri switch is kept over a restart.
         [Fact]
         public void HijriSwitchIsKeptOverARestart()
         {
@@ -135,7 +135,7 @@ namespace MelviTix.Tests
             Assert.True(View<CompoundButton>("hijri_switch").Checked);
         }
 
-        // Job 40: the drawer of Main, Contacts, Settings and Help opens each other screen.
+        // The drawer of Main, Contacts, Settings and Help opens each other screen.
         [Fact]
         public void DrawerOpensEachScreen()
         {
@@ -150,7 +150,7 @@ namespace MelviTix.Tests
                 Drawer(item, screen);
         }
 
-        // Job 41: log out asks first; Cancel keeps the session, Log out clears it and Welcome shows its form, also after a restart;
+        // Log out asks first; Cancel keeps the session, Log out clears it and Welcome shows its form, also after a restart;
         // the next user of the device sees none of the last one's data and has a hub connection of its own.
         [Fact]
         public void LogoutAsksThenClearsTheSession()
@@ -184,7 +184,7 @@ namespace MelviTix.Tests
             Assert.NotEqual(connection, SignalR.SignalRClient.Instance.HubConnection.ConnectionId);
         }
 
-        // Job 42: the first Back only says how to leave; the second ends the app.
+        // The first Back only says how to leave; the second ends the app.
         [Fact]
         public void BackTwiceLeaves()
         {

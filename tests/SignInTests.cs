@@ -29,7 +29,7 @@ namespace MelviTix.Tests
             Device.AnswerAccount(account);
         }
 
-        // Job 10: sign in with user name and password; a wrong password shows the snackbar whose action opens Forgot password.
+        // Sign in with user name and password; a wrong password shows the snackbar whose action opens Forgot password.
         [Fact]
         public void SignInWithPasswordOpensMainAndAWrongOneOffersReset()
         {
@@ -52,7 +52,7 @@ namespace MelviTix.Tests
             Assert.Equal(user, SharedPrefsHelper.Getsharedpref("UserName"));
         }
 
-        // Job 10's field checks: spaces leave the user name, Sign in waits for 6 characters of each; Done shows what is missing.
+        // Sign-in's field checks: spaces leave the user name, Sign in waits for 6 characters of each; Done shows what is missing.
         [Fact]
         public void SignInChecksTheFieldsBeforeCallingTheServer()
         {
@@ -71,7 +71,7 @@ namespace MelviTix.Tests
             Assert.True(Enabled("LoginButton"));
         }
 
-        // Jobs 1, 2, 11: "stay signed in" is kept; with it on, the next start restores the session and goes straight to Main.
+        // "stay signed in" is kept; with it on, the next start restores the session and goes straight to Main.
         [Fact]
         public void StaySignedInTakesTheNextStartStraightToMain()
         {
@@ -92,7 +92,7 @@ namespace MelviTix.Tests
             Assert.Equal(user, MyApplication.UserName);
         }
 
-        // Jobs 12, 3: Google sign-in; a new account registers with no input (job 18) and goes on to step 3, a known one to Main;
+        // Google sign-in; a new account registers with no input and goes on to step 3, a known one to Main;
         // the service connects the hub, and a Google user whose saved token is refused at the next start is signed in again.
         [Fact]
         public void GoogleSignInRegistersOrSignsInAndSignsInAgainWhenTheTokenIsRefused()
@@ -118,7 +118,7 @@ namespace MelviTix.Tests
             Assert.Equal("MainActivity", Screen);
         }
 
-        // Jobs 13, 14: the Twitter button does nothing; Join opens registration, "Forgot password?" the reset.
+        // The Twitter button does nothing; Join opens registration, "Forgot password?" the reset.
         [Fact]
         public void JoinAndForgotPasswordOpenTheirScreensAndTwitterDoesNothing()
         {
@@ -135,7 +135,7 @@ namespace MelviTix.Tests
             WaitForScreen("ForgotPasswordActivity");
         }
 
-        // Job 15: the wallpaper steps 1, 2, 3, 1 over the launches.
+        // The wallpaper steps 1, 2, 3, 1 over the launches.
         [Fact]
         public void TheWallpaperStepsOneImagePerLaunch()
         {
@@ -148,7 +148,7 @@ namespace MelviTix.Tests
             }
         }
 
-        // Job 9: offline, sign-in warns, the network toast shows once in an outage, and the sign-in fails; back online it works.
+        // Offline, sign-in warns, the network toast shows once in an outage, and the sign-in fails; back online it works.
         [Fact]
         public void OfflineSignInWarnsOnceAndFails()
         {

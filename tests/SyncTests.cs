@@ -72,7 +72,7 @@ namespace MelviTix.Tests
     {
         static readonly DateTime Due = new DateTime(2019, 3, 20);
 
-        // Job 4: a signed-in (restored) user pulls user, contacts and items; a saved session pushes the user, then pulls (and
+        // A signed-in (restored) user pulls user, contacts and items; a saved session pushes the user, then pulls (and
         // runs the reminders); the first run after registration pushes the user, once. A start that pushes an older profile
         // than the server's keeps the server's, here and there.
         [Fact]
@@ -108,7 +108,7 @@ namespace MelviTix.Tests
             Assert.Equal("Bea", (string)other.Get("GetUser")["NickName"]);
         }
 
-        // Job 5: the network goes away (the hub's requests break) and comes back: the hub reconnects and the app syncs again,
+        // The network goes away (the hub's requests break) and comes back: the hub reconnects and the app syncs again,
         // pushing the user and pulling what changed meanwhile (listed, its reminder raised).
         [Fact]
         public void AfterTheNetworkComesBackTheAppCatchesUp()
@@ -138,7 +138,7 @@ namespace MelviTix.Tests
             Device.SendBroadcast(new Intent(ConnectivityManager.ConnectivityAction).PutExtra(ConnectivityManager.ExtraNoConnectivity, !on));
         }
 
-        // Job 6: what another device changes reaches the app by the server's push (the user, contacts, items).
+        // What another device changes reaches the app by the server's push (the user, contacts, items).
         [Fact]
         public void ServerPushesReachTheApp()
         {
@@ -153,7 +153,7 @@ namespace MelviTix.Tests
             Assert.Equal("Anna", UserRepository.GetUser(user).NickName);
         }
 
-        // Job 7: each item within its notify days raises one reminder (not again on the alarm or the next sync); tapping one
+        // Each item within its notify days raises one reminder (not again on the alarm or the next sync); tapping one
         // opens its own item and dismisses only that reminder.
         [Fact]
         public void ADueItemRaisesOneReminderThatOpensTheItem()
