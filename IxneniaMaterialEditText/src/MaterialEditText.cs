@@ -827,12 +827,12 @@ namespace Ixnenia.MaterialEditText {
 			set {
 				// Wraps the .NET string in a Java String only for the duration of this call; a
 				// null value is passed on as null.
-				global::Java.Lang.String __v = value == null ? (global::Java.Lang.String) null : new global::Java.Lang.String (value);
-				FloatingLabelTextFormatted = __v;
+				global::Java.Lang.String jls_value = value == null ? null : new global::Java.Lang.String (value);
+				FloatingLabelTextFormatted = jls_value;
 				// Disposing releases this wrapper's reference now rather than at collection time.
 				// If the Java side keeps the text, it holds its own reference.
-				if (__v != null)
-					__v.Dispose ();
+				if (jls_value != null)
+					jls_value.Dispose ();
 			}
 		}
 
@@ -2004,11 +2004,11 @@ namespace Ixnenia.MaterialEditText {
 		public void SetHelperText (string helperText)
 		{
 			// A null helperText is passed as a null Java reference.
-			global::Java.Lang.String __v = helperText == null ? (global::Java.Lang.String) null : new global::Java.Lang.String (helperText);
-			SetHelperText (__v);
+			global::Java.Lang.String jls_helperText = helperText == null ? null : new global::Java.Lang.String (helperText);
+			SetHelperText (jls_helperText);
 			// Releases the temporary Java String's reference once the call has returned.
-			if (__v != null)
-				__v.Dispose ();
+			if (jls_helperText != null)
+				jls_helperText.Dispose ();
 		}
 
 		static Delegate cb_setIconLeft_Landroid_graphics_Bitmap_;
