@@ -233,14 +233,14 @@ namespace MelviTix.Activities.Welcome
 
             var emailid = MelviTixHelpers.GetUniqueKey(30);
 
-            var mailing = string.Format("{0}confirm.aspx?q={1}", Constants.MelviTixWeb, emailid);
+            var confirmUrl = string.Format("{0}confirm.aspx?q={1}", Constants.MelviTixWeb, emailid);
             _confirm = new RegisterModel
             {
                 Id = emailid,
                 ApplicationId = MelviTixHelpers.GetHashKey(),
                 MelviTixId = _usernameedit.Text,
                 Email = _usernameedit.Text,
-                ShareUrl = mailing,
+                ShareUrl = confirmUrl,
                 Code = code,
                 Confirmed = null,
                 Created = DateTime.UtcNow

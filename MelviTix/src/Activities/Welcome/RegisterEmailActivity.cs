@@ -55,7 +55,7 @@ namespace MelviTix.Activities.Welcome
 		/// These timers and counters are static, so they are shared by every instance of this
 		/// activity.
 		/// </summary>
-		static Timer _smsTimer;
+		static Timer _emailTimer;
 		static Timer _typingTimer;
 		static int _typingcountSeconds;
 
@@ -212,7 +212,6 @@ namespace MelviTix.Activities.Welcome
 		{
 			RunOnUiThread(() =>
 			{
-				var title = GetString(Resource.String.register);
 				var intent = new Intent(this, typeof(RegisterStep2Activity));
 				intent.PutExtra("email", _emailedit.Text);
 				intent.PutExtra("externalusertype", (int)ExternalUserTypes.Normal);
@@ -292,10 +291,10 @@ namespace MelviTix.Activities.Welcome
 		private void StartEmailTimer(int secs)
 		{
 			// The timer ticks once per second, and each tick makes at most one confirmation poll.
-			_smsTimer = new Timer { Interval = 1000 };
-			_smsTimer.Elapsed += OnSendTimedEvent;
+			_emailTimer = new Timer { Interval = 1000 };
+			_emailTimer.Elapsed += OnSendTimedEvent;
 			_sendcountSeconds = secs;
-			_smsTimer.Enabled = true;
+			_emailTimer.Enabled = true;
 		}
 
 		private async void OnSendTimedEvent(object sender, ElapsedEventArgs e)
@@ -309,8 +308,8 @@ namespace MelviTix.Activities.Welcome
 				if (!_progressing)
 				{
 					_progressing = true;
-					_smsTimer.Stop();
-					_smsTimer.Dispose();
+					_emailTimer.Stop();
+					_emailTimer.Dispose();
 					EmailVerified();
 				}
 			}
@@ -328,11 +327,11 @@ namespace MelviTix.Activities.Welcome
 			// The countdown ends when _sendcountSeconds reaches zero. With a start of 179 that
 			// takes 179 ticks of one second, shown as 02:59 down to 00:00.
 			if (_sendcountSeconds > 0) return;
-			_smsTimer.Stop();
+			_emailTimer.Stop();
 			RunOnUiThread(() => //display appropriate message
 			{
 				// The controls are unlocked again so another link can be requested.
-				_smsTimer.Dispose();
+				_emailTimer.Dispose();
 				_logo.Animate().TranslationX(0);
 				Snackbar.Make(_parentLayout, GetString(Resource.String.title_activity_mobileverification),
 						Snackbar.LengthShort).Show();
@@ -398,7 +397,7 @@ namespace MelviTix.Activities.Welcome
 		protected override void OnDestroy()
 		{
 			base.OnDestroy();
-			_smsTimer?.Stop();
+			_emailTimer?.Stop();
 		}
 
 		public override void OnBackPressed()

@@ -22,6 +22,7 @@ using Android.Gms.Common;
 using Android.Graphics.Drawables;
 using MelviTix.Helpers;
 using MelviTix.Library;
+using MelviTix.Models;
 using MelviTix.Services;
 using Microsoft.AspNet.SignalR.Client;
 using Plugin.Connectivity;
@@ -33,7 +34,7 @@ namespace MelviTix.Activities.Welcome
     [MetaData("android.support.PARENT_ACTIVITY", Value = "com.MelviTix.WelcomeActivity")]
     public class RegisterStep2Activity : BaseActivity
     {
-        private const int HomeMenuItemId = 2131427333;
+        private const int HomeMenuItemId = Resource.Id.home;
 
         private string _validationMessage;
 
@@ -158,7 +159,7 @@ namespace MelviTix.Activities.Welcome
 		{
 			// This branches on the application-wide ExternalUserType, not on the value read from
 			// the intent.
-			if (MyApplication.ExternalUserType == 0)
+			if (MyApplication.ExternalUserType == GenericTypes.ExternalUser.Not)
 			{
 				Register();
 			}
@@ -219,7 +220,7 @@ namespace MelviTix.Activities.Welcome
                         }
                         else
                         {
-                            RunOnUiThread(SvfSnackbar);
+                            RunOnUiThread(FollowUpLoginFailedSnackbar);
                         }
                     }
                     else
@@ -300,15 +301,15 @@ namespace MelviTix.Activities.Welcome
 					// Values 1 to 3 select a provider. Any other value leaves the provider empty
 					// and shows the unexpected-error message below.
 					var externalserviceprovider = "";
-					if (MyApplication.ExternalUserType == 1)
+					if (MyApplication.ExternalUserType == GenericTypes.ExternalUser.Facebook)
 					{
 						externalserviceprovider = "Facebook";
 					}
-					else if (MyApplication.ExternalUserType == 2)
+					else if (MyApplication.ExternalUserType == GenericTypes.ExternalUser.Google)
 					{
 						externalserviceprovider = "Google";
 					}
-					else if (MyApplication.ExternalUserType == 3)
+					else if (MyApplication.ExternalUserType == GenericTypes.ExternalUser.Twitter)
 					{
 						externalserviceprovider = "Twitter";
 					}
@@ -333,9 +334,8 @@ namespace MelviTix.Activities.Welcome
 
 					// The helper returns the token directly. A null result is handled below as a
 					// failed login.
-					var loginres = await RegisterHelper.RegisterExternalUserHc(externalserviceprovider, MyApplication.UserName, MyApplication.ExternalAccessToken).ConfigureAwait(false);
+					MyApplication.AccessToken = await RegisterHelper.RegisterExternalUserHc(externalserviceprovider, MyApplication.UserName, MyApplication.ExternalAccessToken).ConfigureAwait(false);
 
-					MyApplication.AccessToken = loginres;
 
 					if (MyApplication.AccessToken != null)
 					{
@@ -503,7 +503,7 @@ namespace MelviTix.Activities.Welcome
         /// <summary>
         /// Shown when registration succeeds but the follow-up login fails.
         /// </summary>
-        private void SvfSnackbar()
+        private void FollowUpLoginFailedSnackbar()
         {
             _progresslayout.Visibility = ViewStates.Gone;
             _mainlayout.Visibility = ViewStates.Visible;

@@ -506,7 +506,7 @@ namespace MelviTix.Activities.Welcome
         {
             // Marks the event handled only for the Done action, so other IME actions keep their
             // default behaviour.
-            e.Handled = e.ActionId == (Android.Views.InputMethods.ImeAction.Done);
+            e.Handled = e.ActionId == Android.Views.InputMethods.ImeAction.Done;
         }
 
         /// <summary>
@@ -528,11 +528,11 @@ namespace MelviTix.Activities.Welcome
                     // _imagetype 1 means avatar, and OnActivityResult only acts when it is 1.
                     _imagetype = 1;
 
-                     var imageIntent1 = new Intent();
-                     imageIntent1.SetType("image/*");
-                     imageIntent1.SetAction(Intent.ActionGetContent);
+                     var imageIntent = new Intent();
+                     imageIntent.SetType("image/*");
+                     imageIntent.SetAction(Intent.ActionGetContent);
 
-                    StartActivityForResult(Intent.CreateChooser(imageIntent1, Resources.GetString(Resource.String.choosepictures)), PickImageId);
+                    StartActivityForResult(Intent.CreateChooser(imageIntent, Resources.GetString(Resource.String.choosepictures)), PickImageId);
                 }
 
                 if (fab.Id == Resource.Id.register_avatar_camera)

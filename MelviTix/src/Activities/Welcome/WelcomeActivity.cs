@@ -20,6 +20,7 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using MelviTix.Helpers;
 using MelviTix.Library;
+using MelviTix.Models;
 using MelviTix.Services;
 using Plugin.Connectivity;
 using Plugin.CurrentActivity;
@@ -302,16 +303,16 @@ namespace MelviTix.Activities.Welcome
 
         private void ForgotPassword()
         {
-            var registerIntent = new Intent(this, typeof(ForgotPasswordActivity));
+            var forgotPasswordIntent = new Intent(this, typeof(ForgotPasswordActivity));
 
             if (SdkUtils.HasLollipop())
             {
                 var options = ActivityOptions.MakeSceneTransitionAnimation(this);
-                ActivityCompat.StartActivity(this, registerIntent, options.ToBundle());
+                ActivityCompat.StartActivity(this, forgotPasswordIntent, options.ToBundle());
             }
             else
             {
-                ActivityCompat.StartActivity(this, registerIntent, null);
+                ActivityCompat.StartActivity(this, forgotPasswordIntent, null);
             }
         }
 
@@ -666,7 +667,7 @@ namespace MelviTix.Activities.Welcome
 
                 // These values tell AuthenticateExternalUser and the registration step that the
                 // sign-in came through Google.
-                MyApplication.ExternalUserType = 2;
+                MyApplication.ExternalUserType = GenericTypes.ExternalUser.Google;
                 MyApplication.Provider = "Google";
 
                 ExternalLogin();
