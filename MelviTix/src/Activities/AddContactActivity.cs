@@ -141,9 +141,9 @@ namespace MelviTix.Activities
 		/// </summary>
 		void GenderSpinnerItemSelected(object sender, AdapterView.ItemSelectedEventArgs e) {
 			var spinner = (Spinner)sender;
-			string toast = spinner.GetItemAtPosition (e.Position).ToString ();
-			if (toast != "Select a Gender")
-				_contactobj.Gender = toast;
+			string selectedItem = spinner.GetItemAtPosition (e.Position).ToString ();
+			if (selectedItem != "Select a Gender")
+				_contactobj.Gender = selectedItem;
 
 		}
 

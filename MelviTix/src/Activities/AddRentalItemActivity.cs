@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;

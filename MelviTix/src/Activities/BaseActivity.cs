@@ -48,7 +48,6 @@ namespace MelviTix.Activities
             // null.
             SetContentView(LayoutResource);
 
-            GetString(Resource.String.raygun_apikey);
 
             Toolbar = FindViewById<Toolbar>(Resource.Id.toolbar_actionbar);
             if (Toolbar != null)

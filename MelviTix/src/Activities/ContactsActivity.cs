@@ -119,7 +119,7 @@ namespace MelviTix.Activities
                 _blur.Visibility = ViewStates.Gone;
                 // The menu is rebuilt whenever the drawer opens or closes, so it can reflect the
                 // drawer state.
-                this.SupportInvalidateOptionsMenu();
+                SupportInvalidateOptionsMenu();
             };
 
             _drawerToggle.DrawerOpened += (o, args) =>
@@ -127,7 +127,7 @@ namespace MelviTix.Activities
                 // Blur radius 20 is passed straight to ImageBlur. The blur is built from a
                 // snapshot taken when the drawer finishes opening.
                 DisplayBlurredImage(20);
-                this.SupportInvalidateOptionsMenu();
+                SupportInvalidateOptionsMenu();
             };
 
             // The toggle must be the drawer listener, or DrawerOpened and DrawerClosed never fire
@@ -234,7 +234,6 @@ namespace MelviTix.Activities
         /// </summary>
         public void OnItemClick(View v, int position, Contact contact)
         {
-            string contactnumber = GetString(Resource.String.contact_mobilenumber);
             Intent i = new Intent(this, typeof(AddContactActivity));
             i.PutExtra("contactid", contact.ContactId);
 
@@ -253,7 +252,6 @@ namespace MelviTix.Activities
         {
             // A long press vibrates for 300 ms first, to tell it apart from a tap.
             CrossVibrate.Current.Vibration(300);
-            string contactinvite = GetString(Resource.String.contact_mobilenumber);
             Intent i = new Intent(this, typeof(AddContactActivity));
             i.PutExtra("contactid", contact.ContactId);
 
@@ -325,8 +323,8 @@ namespace MelviTix.Activities
                     }
                 case 0:
                     {
-                        Intent contactsIntent = new Intent(this, typeof(MainActivity));
-                        StartActivity(contactsIntent);
+                        Intent mainIntent = new Intent(this, typeof(MainActivity));
+                        StartActivity(mainIntent);
                         break;
                     }
                 case 1:
@@ -337,8 +335,8 @@ namespace MelviTix.Activities
                     }
                 case 2:
                     {
-                        Intent helpIntent = new Intent(this, typeof(SettingsActivity));
-                        StartActivity(helpIntent);
+                        Intent settingsIntent = new Intent(this, typeof(SettingsActivity));
+                        StartActivity(settingsIntent);
                         break;
                     }
 

@@ -87,8 +87,8 @@ namespace MelviTix.Activities
         /// </summary>
         public void OnClick(View v)
         {
-            var createroomIntent = new Intent(this, typeof(AddRentalItemActivity));
-            ActivityCompat.StartActivity(this, createroomIntent, null);
+            var addRentalItemIntent = new Intent(this, typeof(AddRentalItemActivity));
+            ActivityCompat.StartActivity(this, addRentalItemIntent, null);
         }
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -193,7 +193,7 @@ namespace MelviTix.Activities
         /// </summary>
         private void BindUi()
         {
-            RunOnUiThread(new Action(async () =>
+            RunOnUiThread(async () =>
             {
                 _rentalitemList = RentalItemRepository.GetRentalItems();
 
@@ -228,7 +228,7 @@ namespace MelviTix.Activities
 
                 if (_navavatar != null)
                     await AvatarLibrary.PopulateAvatar(this, MyApplication.NickName, MyApplication.Avatar, _navavatar, 76).ConfigureAwait(false);
-            }));
+            });
         }
     
         /// <summary>

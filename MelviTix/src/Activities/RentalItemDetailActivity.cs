@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -94,18 +93,14 @@ namespace MelviTix.Activities
                 {
                     // Dates show as day/month/year under the invariant culture, e.g. 5 March 2024
                     // becomes "05/03/2024" whatever the device locale is.
-                    DateTime date1 = (DateTime)_rentalitemobj.StartDate;
-                    string startdateString = date1.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
-
-                    _startdate.Text = startdateString;
+                    DateTime startDate = (DateTime)_rentalitemobj.StartDate;
+                    _startdate.Text = startDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
 
                 if (_rentalitemobj.EndDate != null)
                 {
-                    DateTime date1 = (DateTime)_rentalitemobj.EndDate;
-                    string enddateString = date1.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
-
-                    _enddate.Text = enddateString;
+                    DateTime endDate = (DateTime)_rentalitemobj.EndDate;
+                    _enddate.Text = endDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
 
                 // Zero leaves the field at its layout default instead of showing "0".

@@ -262,10 +262,10 @@ namespace MelviTix.Activities
         private async Task<string> ProcessAvatar(string uri, bool adjustexif)
         {
             _avatarProgress.Visibility = ViewStates.Visible;
-            var photoBytes =
+            var bitmap =
                 ImageLoader.Instance.LoadImageSync(uri);
 
-            if (photoBytes == null)
+            if (bitmap == null)
             {
                 _avatarProgress.Visibility = ViewStates.Gone;
                 Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show();
@@ -281,8 +281,8 @@ namespace MelviTix.Activities
                         ImageLoader.Instance.DiskCache).AbsolutePath, 150,
                     150);
 
-                photoBytes.Dispose();
-                photoBytes = imagemodel.Bitmap;
+                bitmap.Dispose();
+                bitmap = imagemodel.Bitmap;
             }
 
             // A new upload id is made on every call; the progress handler reads preferences under
@@ -291,7 +291,7 @@ namespace MelviTix.Activities
             // The blob name is a separate GUID from the upload id, so two uploads never share a
             // blob name.
             var avatarname = Guid.NewGuid() + ".webp";
-            var resizedphotoBytes = ImageHelper.ResizeBitmap(photoBytes, 150, 150);
+            var resizedimage = ImageHelper.ResizeBitmap(bitmap, 150, 150);
             var azuresasclient = new AzureSasLibrary();
             // ConfigureAwait(false) means the code after this may run off the UI thread, which is
             // why the later view updates go through RunOnUiThread.
@@ -299,7 +299,7 @@ namespace MelviTix.Activities
 
             if (avatarblobcache != null)
             {
-                var avatarbytes = ImageHelper.BitmapToByteArray(resizedphotoBytes.Bitmap);
+                var avatarbytes = ImageHelper.BitmapToByteArray(resizedimage.Bitmap);
 
                 // The upload runs on a worker thread so the synchronous BlobUploader call does not
                 // block the caller; an empty or null path means the upload failed.
@@ -309,37 +309,37 @@ namespace MelviTix.Activities
                 if (string.IsNullOrEmpty(_avatarurl))
                 {
                     RunOnUiThread(() => { _avatarProgress.Visibility = ViewStates.Gone; Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show(); });
-                    if (resizedphotoBytes.Bitmap != null)
+                    if (resizedimage.Bitmap != null)
                     {
-                        resizedphotoBytes.Bitmap.Dispose();
+                        resizedimage.Bitmap.Dispose();
                     }
-                    if (photoBytes != null)
+                    if (bitmap != null)
                     {
-                        photoBytes.Dispose();
+                        bitmap.Dispose();
                     }
                     return null;
                 }
 
                 RunOnUiThread(() => _avatarProgress.Visibility = ViewStates.Gone);
-                if (resizedphotoBytes.Bitmap != null)
+                if (resizedimage.Bitmap != null)
                 {
-                    resizedphotoBytes.Bitmap.Dispose();
+                    resizedimage.Bitmap.Dispose();
                 }
-                if (photoBytes != null)
+                if (bitmap != null)
                 {
-                    photoBytes.Dispose();
+                    bitmap.Dispose();
                 }
                 return _avatarurl;
             }
 
             RunOnUiThread(() => { _avatarProgress.Visibility = ViewStates.Gone; Toast.MakeText(this, GetString(Resource.String.uploadfailed), ToastLength.Long).Show(); });
-            if (resizedphotoBytes.Bitmap != null)
+            if (resizedimage.Bitmap != null)
             {
-                resizedphotoBytes.Bitmap.Dispose();
+                resizedimage.Bitmap.Dispose();
             }
-            if (photoBytes != null)
+            if (bitmap != null)
             {
-                photoBytes.Dispose();
+                bitmap.Dispose();
             }
             return null;
         }
@@ -559,12 +559,9 @@ namespace MelviTix.Activities
             _avatarProgress.Visibility = ViewStates.Gone;
         }
 
-        /// <summary>
-        /// Snackbar length 0 is the short duration.
-        /// </summary>
         private void ProfileavatarClick(object sender, EventArgs e)
         {
-            Snackbar.Make(_mainContent, GetString(Resource.String.selectimage), 0).Show();
+            Snackbar.Make(_mainContent, GetString(Resource.String.selectimage), Snackbar.LengthLong).Show();
             SelectImageDialog();
         }
 
@@ -746,8 +743,8 @@ namespace MelviTix.Activities
                     break;
                 case 3:
                     //Help
-                    Intent aboutIntent= new Intent(this, typeof(HelpActivity));
-                    ActivityCompat.StartActivity(this, aboutIntent, null);
+                    Intent helpIntent = new Intent(this, typeof(HelpActivity));
+                    ActivityCompat.StartActivity(this, helpIntent, null);
                     break;
                 // Logout only asks for confirmation here; the session is cleared in LogoutClicked.
                 case 4:

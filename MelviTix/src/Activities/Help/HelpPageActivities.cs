@@ -51,7 +51,7 @@ namespace MelviTix.Activities.Help
 
         protected override string ToolbarTitle
         {
-            get { return base.GetString(Resource.String.licensestoolbartitle); }
+            get { return GetString(Resource.String.licensestoolbartitle); }
         }
 
         protected override string Logo
@@ -140,7 +140,7 @@ namespace MelviTix.Activities.Help
 
 		protected override string ToolbarTitle
 		{
-			get { return base.GetString(Resource.String.abouttoolbartitle); }
+			get { return GetString(Resource.String.abouttoolbartitle); }
 		}
 
 		protected override string Logo
@@ -238,7 +238,7 @@ namespace MelviTix.Activities.Help
 
 		protected override string ToolbarTitle
 		{
-			get { return base.GetString(Resource.String.privacytoolbartitle); }
+			get { return GetString(Resource.String.privacytoolbartitle); }
 		}
 
 		protected override string Logo
@@ -332,7 +332,7 @@ namespace MelviTix.Activities.Help
 
 		protected override string ToolbarTitle
 		{
-            get { return base.GetString(Resource.String.feedbacktoolbartitle); }
+            get { return GetString(Resource.String.feedbacktoolbartitle); }
 		}
 
 		protected override string Logo
