@@ -187,8 +187,7 @@ namespace MelviTix
             LedColor = SharedPrefsHelper.Getsharedpref("LedColor");
 
 
-            var instance = GoogleAnalyticsService.GetGasInstance();
-            instance.Initialize(this);
+            GoogleAnalyticsService.GetGasInstance().Initialize(this);
 
             // The device locale's ISO language code, such as "en", replaces the value read above
             // and is stored for the next start.
@@ -275,8 +274,8 @@ namespace MelviTix
                     .Build();
 
 
-            var displayMetrics = ImageHelper.GetScreenWidthDp();
-            var displayMetricsHeight = ImageHelper.GetScreenHeightDp();
+            var screenWidthDp = ImageHelper.GetScreenWidthDp();
+            var screenHeightDp = ImageHelper.GetScreenHeightDp();
 
             ImageLoaderConfiguration.Builder config = new ImageLoaderConfiguration.Builder(context);
             config.DefaultDisplayImageOptions(defaultOptions);

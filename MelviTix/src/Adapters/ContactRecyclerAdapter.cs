@@ -41,7 +41,7 @@ namespace MelviTix.Adapters
 
         public override int GetItemViewType(int position)
         {
-            var item = _friendList[position].GetType() == typeof (Contact);
+            var isContact = _friendList[position].GetType() == typeof (Contact);
             return 0;
         }
 

@@ -29,7 +29,7 @@ namespace MelviTix.Adapters
 
         public override int GetItemViewType(int position)
         {
-            var item = _licenseList[position].GetType() == typeof (License);
+            var isLicense = _licenseList[position].GetType() == typeof (License);
             return 0;
         }
 

@@ -42,7 +42,7 @@ namespace MelviTix.Adapters
 
         public override int GetItemViewType(int position)
         {
-            var item = _itemList[position].GetType() == typeof (RentalItem);
+            var isRentalItem = _itemList[position].GetType() == typeof (RentalItem);
             return 0;
         }
 

@@ -7,7 +7,6 @@ using Com.Nostra13.Universalimageloader.Core.Assist;
 using Com.Nostra13.Universalimageloader.Core.Display;
 using Com.Nostra13.Universalimageloader.Core.Imageaware;
 using Plugin.CurrentActivity;
-using Action = System.Action;
 
 namespace MelviTix.Controls
 {
@@ -41,7 +40,7 @@ namespace MelviTix.Controls
                 Duration = durationMillis,
                 Interpolator = new DecelerateInterpolator()
             };
-            CrossCurrentActivity.Current.Activity.RunOnUiThread((Action)(() => { imageView.StartAnimation(fadeImage); }));
+            CrossCurrentActivity.Current.Activity.RunOnUiThread(() => { imageView.StartAnimation(fadeImage); });
         }
     }
 }

@@ -140,15 +140,15 @@ namespace MelviTix.Library
 					}
 
 					string blockListXml = string.Format(CultureInfo.InvariantCulture, "<?xml version=\"1.0\" encoding=\"utf-8\" ?><BlockList>{0}</BlockList>", blockList);
-					int bufferSize2 = Encoding.UTF8.GetByteCount(blockListXml);
+					int blockListSize = Encoding.UTF8.GetByteCount(blockListXml);
 
 					// Nothing becomes visible in the blob until this commit succeeds.
 					HttpWebRequest commitBlockListRequest = (HttpWebRequest)WebRequest.Create(string.Format(CultureInfo.InvariantCulture, "{0}&comp=blockList", blobSasUri));
 					commitBlockListRequest.Method = "PUT";
-					commitBlockListRequest.ContentLength = bufferSize2;
+					commitBlockListRequest.ContentLength = blockListSize;
 					using (Stream requestStream = commitBlockListRequest.GetRequestStream())
 					{
-						requestStream.Write(Encoding.UTF8.GetBytes(blockListXml), 0, bufferSize2);
+						requestStream.Write(Encoding.UTF8.GetBytes(blockListXml), 0, blockListSize);
 					}
 					using (var response = commitBlockListRequest.GetResponse())
 					{

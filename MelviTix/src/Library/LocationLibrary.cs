@@ -57,8 +57,7 @@ namespace MelviTix.Library
                 {
                     // Accuracy in metres; the 10000 passed below is a timeout in milliseconds.
                     locator.DesiredAccuracy = 50;
-                    var pos = await locator.GetPositionAsync(10000).ConfigureAwait(false);
-                    return pos;
+                    return await locator.GetPositionAsync(10000).ConfigureAwait(false);
                 }
                 return null;
             }
@@ -77,8 +76,7 @@ namespace MelviTix.Library
 				if (geocoder != null)
 				{
 					// Only one result is requested, so the first address is the best match.
-					IList<Address> addressList = await geocoder.GetFromLocationAsync(lat, lng, 1).ConfigureAwait(false);
-					return addressList;
+					return await geocoder.GetFromLocationAsync(lat, lng, 1).ConfigureAwait(false);
 				}
 				return null;
 			}

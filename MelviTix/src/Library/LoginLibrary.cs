@@ -48,12 +48,12 @@ namespace MelviTix.Library
                     // Blocking on .Result is tolerated here because the body is already buffered
                     // by PostAsync; a body that is not a TokenResponse yields a null token or
                     // throws into the outer handlers.
-                    var token11 = JsonConvert.DeserializeObject<TokenResponse>(
+                    var tokenResponse = JsonConvert.DeserializeObject<TokenResponse>(
                         result.Content.ReadAsStringAsync().Result);
                     return new LoginResponse
                     {
                         Success = true,
-                        AuthToken = token11.AccessToken,
+                        AuthToken = tokenResponse.AccessToken,
                         Reasons = new LoginErrorReasons()
                     };
                 }
@@ -130,8 +130,7 @@ namespace MelviTix.Library
                     var content = new StringContent(
                         $"grant_type=password&username={Uri.EscapeDataString(username ?? string.Empty)}&password={Uri.EscapeDataString(password ?? string.Empty)}",
                         Encoding.UTF8, "application/x-www-form-urlencoded");
-                    HttpResponseMessage response = await client.PostAsync(uri, content);
-                    return response;
+                    return await client.PostAsync(uri, content);
                 }
             }
             catch (Exception ex)

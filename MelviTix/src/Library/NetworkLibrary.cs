@@ -165,8 +165,7 @@ namespace MelviTix.Library
 
                 using (var client = new HttpClient(Fusillade.NetCache.UserInitiated))
                 {
-                    var imageBytes = await client.GetByteArrayAsync(url).ConfigureAwait(false);
-                    return imageBytes;
+                    return await client.GetByteArrayAsync(url).ConfigureAwait(false);
                 }
             }
             catch (Exception e)
@@ -194,12 +193,11 @@ namespace MelviTix.Library
                         client
                             .GetByteArrayAsync(url)
                             .ConfigureAwait(false);
-                    var imagestrem = imageBytes;
                     // An empty download leaves the bitmap null rather than calling the decoder;
                     // DecodeByteArray may also return null for bytes that are not an image.
-                    if (imageBytes != null && imagestrem.Length > 0)
+                    if (imageBytes != null && imageBytes.Length > 0)
                     {
-                        imageBitmap = Android.Graphics.BitmapFactory.DecodeByteArray(imagestrem, 0, imagestrem.Length);
+                        imageBitmap = Android.Graphics.BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);
                     }
 
                 }

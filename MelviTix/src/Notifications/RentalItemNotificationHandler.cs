@@ -36,11 +36,11 @@ namespace MelviTix.Notifications
                     // stored 01/09/1445 is read as 1 Ramadan 1445.
                     if (rentalitem.Arabic)
                     {
-                        var persianCulture = new CultureInfo("ar-SA")
+                        var umAlQuraCulture = new CultureInfo("ar-SA")
                         {
                             DateTimeFormat = { Calendar = new UmAlQuraCalendar() }
                         };
-                        endDate = DateTime.ParseExact(endDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), "dd/MM/yyyy", persianCulture);
+                        endDate = DateTime.ParseExact(endDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), "dd/MM/yyyy", umAlQuraCulture);
               
                     }
 

@@ -101,14 +101,14 @@ namespace MelviTix.SignalR
                     // Set before the awaits so calls to Connect arriving during the sign-in return
                     // early at the guard above.
                     _reAuthenticating = true;
-                    // Type 1 signs in through Facebook and type 2 through Google; any other value
+                    // Facebook and Google accounts sign in through their provider; any other type
                     // leaves the token empty and falls through to clearing the flag.
-                    if (MyApplication.ExternalUserType == 1)
+                    if (MyApplication.ExternalUserType == GenericTypes.ExternalUser.Facebook)
                     {
                         accesstoken = await LoginLibrary.AuthenticateExternalUser("Facebook", MyApplication.UserName, MyApplication.ExternalAccessToken).ConfigureAwait(false);
 
                     }
-                    else if (MyApplication.ExternalUserType == 2)
+                    else if (MyApplication.ExternalUserType == GenericTypes.ExternalUser.Google)
                     {
                         accesstoken = await LoginLibrary.AuthenticateExternalUser("Google", MyApplication.UserName, MyApplication.ExternalAccessToken).ConfigureAwait(false);
                     }
@@ -191,8 +191,8 @@ namespace MelviTix.SignalR
                     // contacts and listings are not fetched.
                     if (MyApplication.FirstRun)
                     {
-                        NotificationReceiver tor = new NotificationReceiver();
-                        tor.SetAlarm(Android.App.Application.Context);
+                        NotificationReceiver notificationReceiver = new NotificationReceiver();
+                        notificationReceiver.SetAlarm(Android.App.Application.Context);
 
                         await SignalRHelper.UpdateUserDetails().ConfigureAwait(false);
                         LoginLibrary.SetUpInitialSettings();
@@ -211,8 +211,8 @@ namespace MelviTix.SignalR
                     if (MyApplication.RestoreUser)
                     {
 
-                        NotificationReceiver tor = new NotificationReceiver();
-                        tor.SetAlarm(Android.App.Application.Context);
+                        NotificationReceiver notificationReceiver = new NotificationReceiver();
+                        notificationReceiver.SetAlarm(Android.App.Application.Context);
 
                         await SignalRHelper.GetUser().ConfigureAwait(false);
                         await SignalRHelper.GetContactList().ConfigureAwait(false);
