@@ -12,7 +12,7 @@ using Xunit;
 
 namespace MelviTix.Tests
 {
-    // The 002 binding's jobs on both controls, run on the Java side through the stand-in JNIEnv.
+    // What the IxneniaMaterialEditText binding does, on both controls, run on the Java side through the stand-in JNIEnv.
     public class MaterialEditTextTests
     {
         const int Red = unchecked((int)0xFFFF0000), Blue = unchecked((int)0xFF0000FF), Grey = unchecked((int)0xFF888888);

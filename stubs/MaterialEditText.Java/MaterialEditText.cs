@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the 002 binding (com.ixnenia.materialedittext): the two text-field controls,
+// Stand-in for the Java side of the IxneniaMaterialEditText binding (com.ixnenia.materialedittext): the two text-field controls,
 // sharing one implementation. They keep TextView's error, which they override; their managed peer, the EditText
 // stand-in, holds the text, hint, focus, colours and paddings; nothing is drawn.
 using System;

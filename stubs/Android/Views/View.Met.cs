@@ -1,4 +1,4 @@
-// Stand-in for Android's android.view.View focus and padding (Mono.Android binding), as the 002 binding's Java side uses them: plain state.
+// Stand-in for Android's android.view.View focus and padding (Mono.Android binding), as the IxneniaMaterialEditText binding's Java side uses them: plain state.
 using System;
 
 namespace Android.Views

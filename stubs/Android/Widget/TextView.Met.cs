@@ -1,4 +1,4 @@
-// Stand-in for Android's android.widget.TextView error, hint, text colours and single line (Mono.Android binding), as the 002 binding's Java side uses them: plain state, the error reaching the binding's Java side.
+// Stand-in for Android's android.widget.TextView error, hint, text colours and single line (Mono.Android binding), as the IxneniaMaterialEditText binding's Java side uses them: plain state, the error reaching the binding's Java side.
 using Android.Content.Res;
 using Android.Runtime;
 

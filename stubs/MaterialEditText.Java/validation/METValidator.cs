@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the 002 binding's validation classes (com.ixnenia.materialedittext.validation).
+// Stand-in for the Java side of the IxneniaMaterialEditText binding's validation classes (com.ixnenia.materialedittext.validation).
 // Both are abstract in Java; here they are plain classes so that the stand-in JNIEnv can make one for a
 // managed subclass, whose isValid/getLength the Java side reaches through the binding's connector.
 using Android.Runtime;
