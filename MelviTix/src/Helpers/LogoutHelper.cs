@@ -26,7 +26,7 @@ namespace MelviTix.Helpers
             MyApplication.Mobile = null;
             MyApplication.ExternalUserId = null;
             MyApplication.ExternalAccessToken = null;
-            MyApplication.ExternalUserType = 0;
+            MyApplication.ExternalUserType = GenericTypes.ExternalUser.Not;
             foreach (var key in new[] { "AccessToken", "UserName", "FirstName", "LastName", "NickName", "Avatar", "CircleAvatar",
                 "CoverImage", "Status", "Email", "Mobile", "ExternalUserId", "ExternalAccessToken", "ExternalUserType" })
             {
