@@ -48,7 +48,6 @@ namespace MelviTix.Activities
             // null.
             SetContentView(LayoutResource);
 
-
             Toolbar = FindViewById<Toolbar>(Resource.Id.toolbar_actionbar);
             if (Toolbar != null)
             {
